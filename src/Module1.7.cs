@@ -1,0 +1,918 @@
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1 {
+
+    /// <summary>
+    /// Every ProcessMessage overload here ignores router and msg and always returns false, so none
+    /// of these FIX 4.4 message types is acted on by this class. An overload that should take over
+    /// a type must return true and do its own work on msg.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.MarketDataIncrementalRefresh* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.MarketDataRequestReject* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.QuoteCancel* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.QuoteStatusRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.MassQuoteAcknowledgement* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityDefinitionRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityDefinition* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityStatusRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityStatus* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.TradingSessionStatusRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.TradingSessionStatus* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.MassQuote* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.BusinessMessageReject* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.BidRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.BidResponse* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.ListStrikePrice* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.RegistrationInstructions* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.RegistrationInstructionsResponse* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.OrderMassCancelRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.OrderMassCancelReport* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.NewOrderCross* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.CrossOrderCancelReplaceRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.CrossOrderCancelRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityTypeRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityTypes* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityListRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.SecurityList* msg) {
+        bool result = false;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ProcessMessage(FIX8.FIX44.caltatra44_Router* router, FIX8.FIX44.DerivativeSecurityListRequest* msg) {
+        bool result = false;
+        return result;
+    }
+
+    internal static void DisposeRouter(caltatra_router_client* client) {
+        // The client is reinterpreted as the router, and ctbh is called on it directly.
+        ctbh((FIX8.FIX44.caltatra44_Router*)client);
+    }
+
+    internal static void ResizeBuffer(std.jv* text, ulong newSize) {
+        // Any characters added when the string grows are filled with zero.
+        ctbz(text, newSize, (sbyte)0);
+    }
+
+    internal static int StoreInt(tbb.@internal.sw* atomic, int rhs) {
+        // The returned value is rhs as passed in, not a value read back from the atomic after the
+        // store.
+        StoreInt32(ctle((int*)atomic), ctlf(rhs));
+        int result = rhs;
+        return result;
+    }
+
+    internal static tbb.spin_mutex.scoped_lock* GetScopedLock(tbb.up* holder) {
+        tbb.spin_mutex.scoped_lock* result = ToScopedLock(holder);
+        return result;
+    }
+
+    internal static FIX8.uu* SetThreadHandle(FIX8.uu* holder, tbb.@internal.tbb_thread_v3* thread) {
+        *(tbb.@internal.tbb_thread_v3**)holder = thread;
+        return holder;
+    }
+
+    internal static void ReleaseThreadHandle(FIX8.uu* holder) {
+        tbb.@internal.tbb_thread_v3* thread = *(tbb.@internal.tbb_thread_v3**)holder;
+        // An empty holder is allowed and does nothing.
+        if (thread != null) {
+            // Passing 1 frees the thread object as well. The holder is not cleared and keeps the
+            // old pointer, so it must not be released twice.
+            DestroyThread(thread, 1u);
+        }
+    }
+
+    internal static tbb.@internal.tbb_thread_v3* GetThreadHandle(FIX8.uu* holder) {
+        tbb.@internal.tbb_thread_v3* result = *(tbb.@internal.tbb_thread_v3**)holder;
+        return result;
+    }
+
+    internal static tbb.@internal.tbb_thread_v3* PeekThreadHandle(FIX8.uu* holder) {
+        tbb.@internal.tbb_thread_v3* result = *(tbb.@internal.tbb_thread_v3**)holder;
+        return result;
+    }
+
+    internal static std.vp* GetIteratorTarget(std.pl* iterator) {
+        std.vp* result = PassThroughValue(ctfm(iterator));
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool SetFlag(tbb.vt* flag, [MarshalAs(UnmanagedType.U1)] bool rhs) {
+        bool result = AssignFlag((tbb.@internal.vu*)flag, rhs);
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool GetFlag(tbb.@internal.vu* flag) {
+        // The flag is read as a single signed byte, and ctln turns that byte back into a bool.
+        bool result = ctln(LoadSByte(ctlm((bool*)flag)));
+        return result;
+    }
+
+    internal static int GetCancelStatus(FIX8.wb* source, FIX8.dthread_cancellation_token* cancellation_token) {
+        // This always returns 0 and never reads source or cancellation_token.
+        int result = 0;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool TryPush(tbb.wc* queue, std.jv* source) {
+        // The queue receives the address of source, not a copy of the string. source must stay
+        // valid for the whole call.
+        bool result = ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
+        return result;
+    }
+
+    internal static int GetWaitResult(FIX8.wg* token, FIX8.dthread_cancellation_token* cancellation_token) {
+        // This always returns 0, whatever the token or the cancellation token.
+        int result = 0;
+        return result;
+    }
+
+    internal static void AllocateSlot(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src) {
+        // Constructs an 8-byte pointer slot in place, at the address ctfy picks for this index in
+        // the page. It then copies the Message pointer out of src. Only the pointer is copied,
+        // never the Message itself.
+        FIX8.Message** slot = (FIX8.Message**)@new(8ul, (void*)ctfy(queue, dst, index));
+        // Placement into a null slot is skipped, so nothing is written.
+        if (slot != null) {
+            *slot = *(FIX8.Message**)src;
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool TryPushMessage(tbb.wh* queue, FIX8.Message** source) {
+        // Here the item is the Message pointer stored at source, which AllocateSlot copies into
+        // the queue page.
+        bool result = ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
+        return result;
+    }
+
+    internal static void ClearMutexHolder(FIX8.wj* holder) {
+        ctge(holder);
+    }
+
+    internal static FIX8.wk* SetMessage(FIX8.wk* holder, FIX8.Message* message) {
+        *(FIX8.Message**)holder = message;
+        return holder;
+    }
+
+    internal static FIX8.Message* GetMessage(FIX8.wk* holder) {
+        FIX8.Message* result = *(FIX8.Message**)holder;
+        return result;
+    }
+
+    internal static std.pz* GetFirstNode(std.px* iterator) {
+        std.pz* result = PassThroughIterator(ctgq(iterator));
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsNotEqual(std.px* left, std.px* right) {
+        // This is true exactly when ctgr reports the two iterators as not matching.
+        bool result = !ctgr(left, right);
+        return result;
+    }
+
+    internal static msclr.interop.details.ezm* AllocateBuffer(msclr.interop.details.ezm* holder, ulong size) {
+        // The holder takes the new buffer. Any buffer it held before is not freed here.
+        sbyte* buffer = (sbyte*)ctvr(size);
+        *(sbyte**)holder = buffer;
+        return holder;
+    }
+
+    internal static void FreeBuffer(msclr.interop.details.ezm* holder) {
+        // Frees whatever pointer the holder currently has. After ReleaseBuffer that pointer is
+        // null.
+        ctvl(*(sbyte**)holder);
+    }
+
+    internal static sbyte* GetBuffer(msclr.interop.details.ezm* holder) {
+        sbyte* result = *(sbyte**)holder;
+        return result;
+    }
+
+    internal static sbyte* ReleaseBuffer(msclr.interop.details.ezm* holder) {
+        sbyte* buffer = *(sbyte**)holder;
+        *(sbyte**)holder = null;
+        return buffer;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsReady(FIX8.eyn* state) {
+        // This always returns false, whatever state holds.
+        bool result = false;
+        return result;
+    }
+
+    internal static void* DestroyThread(tbb.@internal.tbb_thread_v3* thread, uint flags) {
+        // The thread is detached before it is deleted, so that memory is never freed while the
+        // thread is still joinable. Bit 0 of flags decides whether the object's memory is also
+        // freed; the same pointer is returned either way.
+        DetachThreadIfJoinable(thread);
+        if ((flags & 1u) != 0u) {
+            delete((void*)thread);
+        }
+        void* result = (void*)thread;
+        return result;
+    }
+
+    internal static void ClearContainer(std.xd* container) {
+        // Clearing goes through the base container, with no type-specific step first.
+        ClearNodes((std.xm*)container);
+    }
+
+    internal static void ClearNodes(std.xm* container) {
+        ctgl((std.zw*)container);
+    }
+
+    internal static std.jv* AssignString(std.jv* target, std.jv* right) {
+        std.jv* result = bxoz(target, right, 0ul, oxr);
+        return result;
+    }
+
+    internal static std.yi* PassThroughNodeBase(std.yi* node) {
+        return node;
+    }
+
+    internal static std.ko* InsertNode(std.ko* iterator, std.yh* node, std.yn* list) {
+        bqxo((std.kq*)iterator, node, list);
+        return iterator;
+    }
+
+    internal static std.kn* InsertNodeChain(std.kn* iterator, std.yh* node, std.yn* list) {
+        InsertNode((std.ko*)iterator, node, list);
+        return iterator;
+    }
+
+    internal static sbyte* AllocateMemory(tbb.yq* allocator, ulong count, void* hint) {
+        // The request is count units of size 1, so count is a byte count.
+        sbyte* result = (sbyte*)ctww(count, 1ul, hint);
+        return result;
+    }
+
+    internal static void DeallocateMemory(tbb.yq* allocator, sbyte* pointer, ulong count) {
+        // count is not read; the whole block is released from its pointer alone.
+        ctwv((void*)pointer);
+    }
+
+    internal static void ReserveCapacity(std.vi* vector, ulong count) {
+        // The reserve only happens when cthk(vector) is below count. The new size asked of
+        // CalculateGrowth is the current ctci(vector) plus count. ctho runs first, whenever fewer
+        // than count elements fit within cthl(vector).
+        if (cthk(vector) < count) {
+            if (cthl(vector) - ctci(vector) < count) {
+                ctho(vector);
+            }
+            // The total passed to CalculateGrowth is the current size plus the extra count, not
+            // count alone.
+            cthn(vector, CalculateGrowth(vector, ctci(vector) + count));
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool AssignFlag(tbb.@internal.vu* flag, [MarshalAs(UnmanagedType.U1)] bool rhs) {
+        // Like StoreInt, this returns the requested value rather than one reloaded from the flag.
+        StoreSByte(ctlu((bool*)flag), ctlv(rhs));
+        bool result = rhs;
+        return result;
+    }
+
+    internal static tbb.zk* PassThroughRange(tbb.zk* range) {
+        return range;
+    }
+
+    internal static FIX8.FIXReader* GetReader(FIX8.wf* holder) {
+        FIX8.FIXReader* result = GetReaderPointer(holder);
+        return result;
+    }
+
+    internal static tbb.zn* PassThroughHandle(tbb.zn* handle) {
+        return handle;
+    }
+
+    internal static void HoldMutex(FIX8.wj* holder, tbb.spin_mutex* mutex) {
+        // crmr is called on the mutex before it is recorded in the holder. ClearMutexHolder later
+        // works from that recorded pointer.
+        crmr(mutex);
+        *(tbb.spin_mutex**)holder = mutex;
+    }
+
+    internal static std.wn* ConstructContainer(std.wn* container, std.ig* parent, std.zu* allocator) {
+        InitializeContainer((std.xd*)container, parent, allocator);
+        return container;
+    }
+
+    internal static std.jv* GetNodeValue(std.wn* container, std.zv* node) {
+        std.jv* result = GetNodeKey(container, ctia(node));
+        return result;
+    }
+
+    internal static std.ig* PassThroughPointer(std.xd* container, std.ig* pointer) {
+        return pointer;
+    }
+
+    internal static std.zu* PassThroughAllocator(std.zu* allocator) {
+        return allocator;
+    }
+
+    internal static std.zy* InitializeNode(std.zx* owner, std.zy* node) {
+        ResetNode(node);
+        return node;
+    }
+
+    internal static std.px* InsertRange(std.px* iterator, std.zv* node, std.aac* list) {
+        bxov((std.qb*)iterator, node, list);
+        return iterator;
+    }
+
+    internal static std.vp* PassThroughValue(std.vp* value) {
+        std.vp* result = PassThroughValueBase(value);
+        return result;
+    }
+
+    internal static tbb.wc.destroyer* CreateStringDestroyer(tbb.wc.destroyer* destroyer, std.jv* value) {
+        // ReturnNoCopy runs on the destroyer before the string pointer is stored into it.
+        ReturnNoCopy((tbb.@internal.no_copy*)destroyer);
+        *(std.jv**)destroyer = value;
+        return destroyer;
+    }
+
+    internal static void DestroyStringHolder(tbb.wc.destroyer* destroyer) {
+        // Flags 0 destroys the string's contents but leaves the memory it lives in to its owner.
+        DestroyString(*(std.jv**)destroyer, 0u);
+    }
+
+    internal static tbb.wh.destroyer* CreateMessageDestroyer(tbb.wh.destroyer* destroyer, FIX8.Message** value) {
+        // Same setup as CreateStringDestroyer, but what is stored is the address of the Message
+        // pointer.
+        ReturnNoCopy((tbb.@internal.no_copy*)destroyer);
+        *(FIX8.Message***)destroyer = value;
+        return destroyer;
+    }
+
+    /// <summary>
+    /// The queue of Message pointers needs no per-item cleanup. The Message objects they point to
+    /// are not freed here.
+    /// </summary>
+    internal static void NoOpDestroy(tbb.wh.destroyer* destroyer) {
+    }
+
+    internal static std.pz* PassThroughIterator(std.pz* value) {
+        std.pz* result = PassThroughIteratorBase(value);
+        return result;
+    }
+
+    internal static void ClearListBase(std.aac* list) {
+        // The list clears through its iterator-tracking base, std._Container_base12.
+        ctud((std._Container_base12*)list);
+    }
+
+    internal static void ClearSetBase(std.aau* set) {
+        // The set takes the same base path as ClearListBase.
+        ctud((std._Container_base12*)set);
+    }
+
+    internal static std.ezd* CopyFrom(std.ezd* target, std.ezd* source) {
+        cthf((std.ezg*)target, (std.ezg*)source);
+        return target;
+    }
+
+    internal static void* DestroyString(std.jv* text, uint flags) {
+        bxkq(text);
+        // With bit 0 of flags set, the string object is freed after its contents are destroyed.
+        // With flags at 0, only the contents are released and the caller keeps the storage.
+        if ((flags & 1u) != 0u) {
+            delete((void*)text);
+        }
+        void* result = (void*)text;
+        return result;
+    }
+
+    internal static std.ezi* AssignIteratorBase(std.ezi* target, std.ezi* source) {
+        bqty((std._Iterator_base12*)target, (std._Iterator_base12*)source);
+        return target;
+    }
+
+    internal static std.yh** GetNodeAddress(std.yh* node) {
+        std.yh** result = (std.yh**)node;
+        return result;
+    }
+
+    internal static std.zy* ResetNode(std.zy* node) {
+        // Nothing is reset here; the node only passes through an identity call.
+        PassThroughNodeBase((std.yi*)node);
+        return node;
+    }
+
+    internal static void DeallocateNodes(std.zy* allocator, XmlElement** pointer, ulong count) {
+        FreeNodes((std.yi*)allocator, pointer, count);
+    }
+
+    internal static ulong CalculateGrowth(std.vi* vector, ulong count) {
+        // Growth is half again the current capacity: capacity 10 gives 15. If cthl(vector) minus
+        // half the capacity is below the capacity, that step is dropped and grown starts at 0. In
+        // every case the result is raised to at least count: capacity 10 with count 40 gives 40.
+        ulong capacity = ctii(vector);
+        ulong grown;
+        if (cthl(vector) - capacity / 2ul < capacity) {
+            grown = 0ul;
+        } else {
+            grown = capacity + capacity / 2ul;
+        }
+        if (grown < count) {
+            grown = count;
+        }
+        return grown;
+    }
+
+    internal static FIX8.FIXReader* GetReaderPointer(FIX8.wf* holder) {
+        FIX8.FIXReader* result = *(FIX8.FIXReader**)holder;
+        return result;
+    }
+
+    internal static std.jv* GetNodeKey(std.wn* container, std.pz* value) {
+        std.jv* result = CastToString(value);
+        return result;
+    }
+
+    internal static std.xd* InitializeContainer(std.xd* container, std.ig* parent, std.zu* allocator) {
+        InitializeBase((std.xm*)container, allocator);
+        return container;
+    }
+
+    internal static FIX8.wb* GetSourceHandle(FIX8.zm* holder) {
+        FIX8.wb* result = GetHandle(holder);
+        return result;
+    }
+
+    internal static FIX8.wg* GetTokenHandle(FIX8.zp* holder) {
+        FIX8.wg* result = GetTokenValue(holder);
+        return result;
+    }
+
+    internal static std.ks* AdvanceIterator(std.ks* iterator) {
+        bqty((std._Iterator_base12*)iterator);
+        return iterator;
+    }
+
+    internal static std.qd* AdvanceIteratorBase(std.qd* iterator) {
+        bqty((std._Iterator_base12*)iterator);
+        return iterator;
+    }
+
+    internal static void FreeNodes(std.yi* allocator, XmlElement** pointer, ulong count) {
+        // count is ignored and the whole block is deleted at once.
+        delete((void*)pointer);
+    }
+
+    internal static FIX8.MessageBase** AllocateMessages(std.za* allocator, ulong count) {
+        FIX8.MessageBase** result = AllocateMessagePointers((std.yx*)allocator, count);
+        return result;
+    }
+
+    internal static ulong GetMaxSize(std.za* allocator) {
+        ulong result = GetAllocatorMax((std.yx*)allocator);
+        return result;
+    }
+
+    internal static std.xm* InitializeBase(std.xm* container, std.zu* allocator) {
+        ctjf((std.zw*)container, allocator);
+        return container;
+    }
+
+    internal static std.acq* InitializeNodeBase(std.zw* owner, std.acq* node) {
+        // This too passes through an identity call and leaves the node as it was.
+        ClearNodeBase(node);
+        return node;
+    }
+
+    internal static void DeallocateNodeList(std.acq* allocator, std.zv* pointer, ulong count) {
+        DeallocateNode((std.adp*)allocator, pointer, count);
+    }
+
+    internal static std.zv** GetNodePointer(std.zv* node) {
+        std.zv** result = (std.zv**)node;
+        return result;
+    }
+
+    internal static std.qc* InsertNodeRange(std.qc* iterator, std.zv* node, std.aac* list) {
+        InsertRange((std.px*)iterator, node, list);
+        return iterator;
+    }
+
+    internal static FIX8.wb* GetHandle(FIX8.zm* holder) {
+        FIX8.wb* result = *(FIX8.wb**)holder;
+        return result;
+    }
+
+    internal static FIX8.wg* GetTokenValue(FIX8.zp* holder) {
+        FIX8.wg* result = *(FIX8.wg**)holder;
+        return result;
+    }
+
+    internal static FIX8.MessageBase** AllocateMessagePointers(std.yx* allocator, ulong count) {
+        // No allocation hint is passed. The size limit for count is given by GetMaxAllocationSize.
+        FIX8.MessageBase** result = ctmi(count, null);
+        return result;
+    }
+
+    internal static ulong GetAllocatorMax(std.yx* allocator) {
+        ulong result = GetMaxAllocationSize(allocator);
+        return result;
+    }
+
+    internal static std.acq* ClearNodeBase(std.acq* node) {
+        PassThroughAdapter((std.adp*)node);
+        return node;
+    }
+
+    internal static void DeallocateNode(std.adp* allocator, std.zv* pointer, ulong count) {
+        // As in FreeNodes, count is not read.
+        delete((void*)pointer);
+    }
+
+    internal static std.zv* FindLeftmostNode(std.zv* node) {
+        // Walks down one link per step until the flag byte of the next node reads nonzero, and
+        // returns the last node whose flag was zero. The caller must pass a real node whose chain
+        // ends at a node with a nonzero flag; otherwise the loop never stops.
+        while (*ctir(*ctiu(node)) == 0) {
+            node = *ctiu(node);
+        }
+        return node;
+    }
+
+    internal static std.zv* FindRightmostNode(std.zv* node) {
+        // Mirror of FindLeftmostNode, but it follows the link stored in the node's first field.
+        // GetNodePointer reinterprets the node itself, so that field must hold the link.
+        while (*ctir(*GetNodePointer(node)) == 0) {
+            node = *GetNodePointer(node);
+        }
+        return node;
+    }
+
+    internal static ulong GetMaxAllocationSize(std.yx* allocator) {
+        // This is 2^61 - 1, which equals ulong.MaxValue / 8. A count up to this limit, times an
+        // 8-byte pointer, still fits in 64 bits.
+        ulong result = 2305843009213693951ul;
+        return result;
+    }
+
+    internal static std.adp* PassThroughAdapter(std.adp* adapter) {
+        return adapter;
+    }
+
+    internal static std.zv* AllocateNode(std.acq* allocator, ulong count) {
+        std.zv* result = AllocateNodeBase((std.adp*)allocator, count);
+        return result;
+    }
+
+    internal static std.zv* AllocateNodeBase(std.adp* allocator, ulong count) {
+        std.zv* result = ctmk(count, null);
+        return result;
+    }
+
+    internal static void NoOpRelease(byte* value) {
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool EqualsIgnoreCase(std.jv* lhs, sbyte* rhs) {
+        // A zero result from _stricmp means the strings match ignoring case. rhs must be a
+        // null-terminated string.
+        bool result = _stricmp(bxks(lhs), rhs) == 0;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool EqualsString(std.jv* left, sbyte* right) {
+        // Exact comparison, so case matters, unlike EqualsIgnoreCase.
+        bool result = bxkv(left, right) == 0;
+        return result;
+    }
+
+    internal static FIX8.wf* SetReader(FIX8.wf* holder, FIX8.FIXReader* reader) {
+        // ctmw stores the reader into the holder. GetReaderPointer reads it back from the holder's
+        // first field.
+        ctmw(holder, reader);
+        return holder;
+    }
+
+    internal static uint GetConfigUInt(FIX8.Configuration* configuration, XmlElement* from, std.jv* tag, uint def) {
+        uint result;
+        // With no element to read from, def is returned unchanged. configuration is not read on
+        // either path.
+        if (from != null) {
+            result = ctoc(from, tag, def);
+        } else {
+            result = def;
+        }
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool GetConfigBool(FIX8.Configuration* configuration, XmlElement* from, std.jv* tag, [MarshalAs(UnmanagedType.U1)] bool def) {
+        bool result;
+        // Same null fallback to def as GetConfigUInt.
+        if (from != null) {
+            result = ctke(from, tag, def);
+        } else {
+            result = def;
+        }
+        return result;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock018* what) {
+        ctoi(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Blob64Slot90* what) {
+        ctoj(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock006* what) {
+        ctok(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock020* what) {
+        ctol(message, what);
+        return message;
+    }
+
+    internal static FIX8.GroupBase* GetPartiesGroup(FIX8.MessageBase* message) {
+        // 453 is the FIX 4.4 NoPartyIDs tag, which counts the repeating Parties group.
+        FIX8.GroupBase* result = crog(message, 453);
+        return result;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock70* what) {
+        ctom(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock121* what) {
+        cton(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.NativeRecord023* what) {
+        ctoo(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Blob64Slot115* what) {
+        ctop(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock016* what) {
+        ctoq(message, what);
+        return message;
+    }
+
+    internal static FIX8.GroupBase* GetTradingSessionsGroup(FIX8.MessageBase* message) {
+        // 386 is the FIX 4.4 NoTradingSessions tag, which counts the repeating trading session
+        // group.
+        FIX8.GroupBase* result = crog(message, 386);
+        return result;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock43* what) {
+        ctor(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock020* what) {
+        ctos(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed32Block06* what) {
+        ctot(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.dlh* what) {
+        ctou(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed40Block58* what) {
+        ctov(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock115* what) {
+        ctow(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed40Block77* what) {
+        ctox(message, what);
+        return message;
+    }
+
+    internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed32Block13* what) {
+        ctoy(message, what);
+        return message;
+    }
+
+    internal static void StoreInt32(int* location, int value) {
+        ctnc(location, value);
+    }
+
+    internal static sbyte LoadSByte(sbyte* location) {
+        sbyte result = ctne(location);
+        return result;
+    }
+
+    internal static void StoreSByte(sbyte* location, sbyte value) {
+        ctnf(location, value);
+    }
+
+    internal static tbb.spin_mutex.scoped_lock* ToScopedLock(tbb.up* pointer) {
+        tbb.spin_mutex.scoped_lock* result = (tbb.spin_mutex.scoped_lock*)pointer;
+        return result;
+    }
+
+    internal static FIX8.MessageBase** PassThroughMessagePointer(FIX8.MessageBase** value) {
+        return value;
+    }
+
+    internal static void InsertMessageAt(std.za* allocator, FIX8.MessageBase** pointer, FIX8.MessageBase** value) {
+        // ctoz(value) is applied to the value before it is placed at pointer.
+        ctpa((std.yx*)allocator, pointer, ctoz(value));
+    }
+
+    internal static void InsertMessageRangeAt(std.za* allocator, FIX8.MessageBase** pointer, FIX8.MessageBase** value) {
+        // ctpb(value) is applied to the value before ctpc places it.
+        ctpc((std.yx*)allocator, pointer, ctpb(value));
+    }
+
+    internal static FIX8.zm* SetSource(FIX8.zm* holder, FIX8.wb* source) {
+        // GetHandle later reads source back from the holder's first field.
+        ctna(holder, source);
+        return holder;
+    }
+
+    internal static FIX8.zp* SetToken(FIX8.zp* holder, FIX8.wg* token) {
+        // GetTokenValue later reads token back from the holder's first field.
+        ctnb(holder, token);
+        return holder;
+    }
+
+    internal static tbb.yq* PassThroughResource(tbb.yq* allocator, tbb.zk* range) {
+        return allocator;
+    }
+
+    internal static tbb.yq* PassThroughResourceHandle(tbb.yq* allocator, tbb.zn* handle) {
+        return allocator;
+    }
+
+    internal static std.vp* PassThroughValueBase(std.vp* value) {
+        return value;
+    }
+
+    internal static std.pz* PassThroughIteratorBase(std.pz* value) {
+        return value;
+    }
+
+    internal static std.jv* CastToString(std.pz* value) {
+        std.jv* result = (std.jv*)value;
+        return result;
+    }
+}
