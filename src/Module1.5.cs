@@ -7,7 +7,7 @@
 /// block ends, and calling one of these methods does not extend that. The class must be compiled
 /// with unsafe code enabled.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Group pointers and count pointers come in pairs: this method takes the address of the group,

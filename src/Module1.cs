@@ -1171,7 +1171,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.Allocator2* SwapBufferAllocator(std.Allocator2* self, std.Allocator2* _Al)
 	{
-		ReassignAllocator(_Al, self);
+		AssignBufferAllocator(_Al, self);
 		return self;
 	}
 

@@ -1,0 +1,803 @@
+// Stand-in for the parts of the C++ standard library (checked iterators, strings, error codes,
+// exceptions, node containers, vectors, allocation) and msclr's marshal buffer that Module1 calls.
+// Own code, written from its callers: no part of the real libraries.
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    internal const ulong oxr = ulong.MaxValue;
+
+    private static readonly unsafe std.error_category* GenericCategory = (std.error_category*)NativeMemory.Alloc(1);
+    private static readonly unsafe std.error_category* SystemCategory = (std.error_category*)NativeMemory.Alloc(1);
+
+    [DllImport("libc")]
+    private static extern unsafe sbyte* strerrorname_np(int errnum);
+
+    // Links the iterator at the head of the container's chain.
+    private static unsafe void Attach(std._Iterator_base12* it, std._Container_base12* container)
+    {
+        it->_Mycont = container;
+        it->_Mynextiter = container != null ? container->_Myfirstiter : null;
+        if (container != null)
+        {
+            container->_Myfirstiter = it;
+        }
+    }
+
+    internal static unsafe void bqty(std._Iterator_base12* it)
+    {
+        it->_Mycont = null;
+        it->_Mynextiter = null;
+    }
+
+    internal static unsafe void bqty(std._Iterator_base12* it, std._Iterator_base12* other)
+    {
+        if (it != other)
+        {
+            bquw(it);
+            Attach(it, other->_Mycont);
+        }
+    }
+
+    internal static unsafe void bquw(std._Iterator_base12* it)
+    {
+        if (it->_Mycont != null)
+        {
+            std._Iterator_base12** link = &it->_Mycont->_Myfirstiter;
+            while (*link != null && *link != it)
+            {
+                link = &(*link)->_Mynextiter;
+            }
+            if (*link == it)
+            {
+                *link = it->_Mynextiter;
+            }
+        }
+        bqty(it);
+    }
+
+    internal static unsafe void ctud(std._Container_base12* container)
+    {
+        std._Iterator_base12* it = container->_Myfirstiter;
+        while (it != null)
+        {
+            std._Iterator_base12* next = it->_Mynextiter;
+            bqty(it);
+            it = next;
+        }
+        container->_Myfirstiter = null;
+    }
+
+    internal static unsafe void bqzm(std.NodeListBase* self, std.NodeListBase* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bran(std.TreeNodeCore* self, std.TreeNodeCore* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void brau(std.PairOperand* self, std.PairOperand* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bxnv(std.StringBase* self, std.StringBase* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bxov(std.VectorStorage* self, std.VectorStorage* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bqxo(std.StringRangeBase* self, std.StringRangeBase* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bqxq(std.StringSpanBase* self, std.StringSpanBase* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bxse(std.SetIteratorBase* self, std.SetIteratorBase* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bxsg(std.MapIteratorBase* self, std.MapIteratorBase* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bxsi(std.TreeCursorCore* self, std.TreeCursorCore* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bxsk(std.TreeRangeCore* self, std.TreeRangeCore* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void cthf(std.ezg* self, std.ezg* other)
+    {
+        bqty(&self->_Base, &other->_Base);
+        self->_Ptr = other->_Ptr;
+    }
+
+    internal static unsafe void bqzm(std.NodeListBase* self, FIX8.MessageBase** _Parg, std._Container_base12* _Pvector)
+    {
+        Attach(&self->_Base, _Pvector);
+        self->_Ptr = _Parg;
+    }
+
+    internal static unsafe void bran(std.TreeNodeCore* self, std.DequeNode* _Pnode, std.ListNode* _Plist)
+    {
+        Attach(&self->_Base, (std._Container_base12*)_Plist);
+        self->_Ptr = _Pnode;
+    }
+
+    internal static unsafe void brau(std.PairOperand* self, std.MapNode* _Pnode, std.MapNodeList* _Plist)
+    {
+        Attach(&self->_Base, (std._Container_base12*)_Plist);
+        self->_Ptr = _Pnode;
+    }
+
+    internal static unsafe void bxnv(std.StringBase* self, sbyte* _Parg, std._Container_base12* _Pstring)
+    {
+        Attach(&self->_Base, _Pstring);
+        self->_Ptr = _Parg;
+    }
+
+    internal static unsafe void bxov(std.qb* self, std.zv* _Pnode, std.aac* _Plist)
+    {
+        Attach(&self->_Base, (std._Container_base12*)_Plist);
+        self->_Ptr = _Pnode;
+    }
+
+    internal static unsafe void bqxo(std.kq* self, std.yh* _Pnode, std.yn* _Plist)
+    {
+        Attach(&self->_Base, (std._Container_base12*)_Plist);
+        self->_Ptr = _Pnode;
+    }
+
+    internal static unsafe void bqxj(std.ko* it)
+    {
+        bquw((std._Iterator_base12*)it);
+    }
+
+    internal static unsafe void brbo(std.px* it)
+    {
+        bquw((std._Iterator_base12*)it);
+    }
+
+    // PairKey is a TreeNodeCore, PairBase a PairOperand and px a qb at the same address.
+    internal static unsafe bool bxrg(std.PairKey* left, std.PairKey* right)
+    {
+        return ((std.TreeNodeCore*)left)->_Ptr == ((std.TreeNodeCore*)right)->_Ptr;
+    }
+
+    internal static unsafe bool bxri(std.PairBase* left, std.PairBase* right)
+    {
+        return ((std.PairOperand*)left)->_Ptr == ((std.PairOperand*)right)->_Ptr;
+    }
+
+    internal static unsafe bool ctgr(std.px* left, std.px* right)
+    {
+        return ((std.qb*)left)->_Ptr == ((std.qb*)right)->_Ptr;
+    }
+
+    internal static unsafe std.pz* ctgq(std.px* it)
+    {
+        return ctia(((std.qb*)it)->_Ptr);
+    }
+
+    internal static unsafe sbyte* bxkx(std.StringBase* it)
+    {
+        return it->_Ptr;
+    }
+
+    internal static unsafe std.vp* ctfm(std.pl* it)
+    {
+        return it->_Ptr;
+    }
+
+    internal static unsafe sbyte* bxks(std.jv* text)
+    {
+        return text->_Myres < 16ul ? text->_Bx : *(sbyte**)text->_Bx;
+    }
+
+    // ContainerBase has the layout of a jv.
+    internal static unsafe sbyte* cxue(std.ContainerBase* text)
+    {
+        return bxks((std.jv*)text);
+    }
+
+    internal static unsafe int bxkv(std.jv* text, sbyte* right)
+    {
+        return strcmp(bxks(text), right);
+    }
+
+    internal static unsafe void bxkq(std.jv* text)
+    {
+        if (text->_Myres >= 16ul)
+        {
+            NativeMemory.Free(*(sbyte**)text->_Bx);
+        }
+        *(sbyte**)text->_Bx = null;
+        *(sbyte**)(text->_Bx + 8) = null;
+        text->_Mysize = 0ul;
+        text->_Myres = 0ul;
+    }
+
+    internal static unsafe void ctbz(std.jv* text, ulong n, sbyte ch)
+    {
+        if (n >= 16ul && n > text->_Myres)
+        {
+            sbyte* block = (sbyte*)NativeMemory.Alloc((nuint)(n + 1ul));
+            memcpy(block, bxks(text), text->_Mysize);
+            if (text->_Myres >= 16ul)
+            {
+                NativeMemory.Free(*(sbyte**)text->_Bx);
+            }
+            *(sbyte**)text->_Bx = block;
+            text->_Myres = n;
+        }
+        sbyte* chars = bxks(text);
+        if (n > text->_Mysize)
+        {
+            memset(chars + text->_Mysize, ch, n - text->_Mysize);
+        }
+        chars[n] = 0;
+        text->_Mysize = n;
+    }
+
+    internal static unsafe std.jv* bxoz(std.jv* self, std.jv* right, ulong roff, ulong count)
+    {
+        if (roff > right->_Mysize)
+        {
+            throw new ArgumentOutOfRangeException(nameof(roff), "invalid string position");
+        }
+        ulong n = Math.Min(count, right->_Mysize - roff);
+        // When self is right the characters move down first and the string shrinks after.
+        if (self != right)
+        {
+            ctbz(self, n, 0);
+        }
+        memmove(bxks(self), bxks(right) + roff, n);
+        ctbz(self, n, 0);
+        return self;
+    }
+
+    internal static unsafe std.error_category* bqvk(std.error_code* code)
+    {
+        return code->_Mycat;
+    }
+
+    internal static unsafe std.error_category* bqvn(std.error_condition* condition)
+    {
+        return condition->_Mycat;
+    }
+
+    internal static unsafe void bqvl(std.error_condition* condition, int value, std.error_category* category)
+    {
+        condition->_Myval = value;
+        condition->_Mycat = category;
+    }
+
+    internal static unsafe std.error_category* bqwj()
+    {
+        return GenericCategory;
+    }
+
+    internal static unsafe std.error_category* bqwk()
+    {
+        return SystemCategory;
+    }
+
+    internal static unsafe sbyte* ctvy(int errval)
+    {
+        return errval == 0 ? null : strerrorname_np(errval);
+    }
+
+    // A category owns no memory, so there is nothing to free.
+    internal static unsafe void bqvg(std.error_category* category)
+    {
+    }
+
+    internal static unsafe void ctvw(std.exception* self)
+    {
+        if (self->_DoFree != 0)
+        {
+            NativeMemory.Free(self->_What);
+        }
+        self->_What = null;
+        self->_DoFree = 0;
+    }
+
+    internal static unsafe void __ExceptionPtrCopy(std.exception_ptr* dst, std.exception_ptr* src)
+    {
+        long* block = src->_Block;
+        if (block != null)
+        {
+            ++*block;
+        }
+        __ExceptionPtrDestroy(dst);
+        dst->_Block = block;
+    }
+
+    internal static unsafe void __ExceptionPtrDestroy(std.exception_ptr* p)
+    {
+        if (p->_Block != null && --*p->_Block == 0L)
+        {
+            NativeMemory.Free(p->_Block);
+        }
+        p->_Block = null;
+    }
+
+    internal static unsafe std.ByteValue* bxuh(std.DequeNode* node)
+    {
+        return (std.ByteValue*)&node->_Myval;
+    }
+
+    internal static unsafe std.ValueHolder* bxuq(std.MapNode* node)
+    {
+        return (std.ValueHolder*)&node->_Myval;
+    }
+
+    // Frees every node of the list and its head; the other two lists have this layout.
+    internal static unsafe void bxlx(std.CharTraitsStore* list)
+    {
+        ctud(&list->_Base);
+        if (list->_Myhead != null)
+        {
+            std.DequeNode* node = list->_Myhead->_Next;
+            while (node != list->_Myhead)
+            {
+                std.DequeNode* next = node->_Next;
+                NativeMemory.Free(node);
+                node = next;
+            }
+            NativeMemory.Free(list->_Myhead);
+        }
+        list->_Myhead = null;
+        list->_Mysize = 0ul;
+    }
+
+    internal static unsafe void bxmb(std.VectorNodeRef* list)
+    {
+        bxlx((std.CharTraitsStore*)list);
+    }
+
+    internal static unsafe void bxme(std.VectorOperandRef* list)
+    {
+        bxlx((std.CharTraitsStore*)list);
+    }
+
+    internal static unsafe void bxqu(std.DequeBase* self)
+    {
+        ctud((std._Container_base12*)self);
+    }
+
+    internal static unsafe void bxrf(std.DequeNodeBase* self)
+    {
+        ctud((std._Container_base12*)self);
+    }
+
+    internal static unsafe std.zv** ctiu(std.zv* node)
+    {
+        return &node->_Left;
+    }
+
+    internal static unsafe sbyte* ctir(std.zv* node)
+    {
+        return &node->_Isnil;
+    }
+
+    internal static unsafe std.pz* ctia(std.zv* node)
+    {
+        return (std.pz*)&node->_Myval;
+    }
+
+    internal static unsafe void ctjf(std.zw* tree, std.zu* allocator)
+    {
+        std.zv* head = (std.zv*)NativeMemory.AllocZeroed((nuint)sizeof(std.zv));
+        head->_Isnil = 1;
+        head->_Left = head->_Right = head->_Parent = head;
+        tree->_Myhead = head;
+        tree->_Mysize = 0ul;
+    }
+
+    private static unsafe void EraseTree(std.zv* node)
+    {
+        while (node->_Isnil == 0)
+        {
+            EraseTree(node->_Right);
+            std.zv* left = node->_Left;
+            bxkq(&node->_Myval);
+            NativeMemory.Free(node);
+            node = left;
+        }
+    }
+
+    internal static unsafe void ctgl(std.zw* tree)
+    {
+        std.zv* head = tree->_Myhead;
+        EraseTree(head->_Parent);
+        head->_Left = head->_Right = head->_Parent = head;
+        tree->_Mysize = 0ul;
+    }
+
+    internal static unsafe void ctee(std.wn* container)
+    {
+        std.zw* tree = (std.zw*)container;
+        ctgl(tree);
+        NativeMemory.Free(tree->_Myhead);
+        tree->_Myhead = null;
+        ctud(&tree->_Base);
+    }
+
+    internal static unsafe ulong ctci(std.vi* vector)
+    {
+        return (ulong)(vector->_Mylast - vector->_Myfirst);
+    }
+
+    internal static unsafe ulong ctii(std.vi* vector)
+    {
+        return (ulong)(vector->_Myend - vector->_Myfirst);
+    }
+
+    internal static unsafe ulong cthk(std.vi* vector)
+    {
+        return (ulong)(vector->_Myend - vector->_Mylast);
+    }
+
+    internal static unsafe ulong cthl(std.vi* vector)
+    {
+        return GetMaxAllocationSize(null);
+    }
+
+    internal static unsafe void ctho(std.vi* vector)
+    {
+        throw new InvalidOperationException("vector too long");
+    }
+
+    internal static unsafe void cthn(std.vi* vector, ulong capacity)
+    {
+        ulong size = ctci(vector);
+        long* block = (long*)NativeMemory.Alloc((nuint)capacity, sizeof(long));
+        memcpy(block, vector->_Myfirst, size * sizeof(long));
+        NativeMemory.Free(vector->_Myfirst);
+        vector->_Myfirst = block;
+        vector->_Mylast = block + size;
+        vector->_Myend = block + capacity;
+    }
+
+    internal static unsafe FIX8.MessageBase** ctmi(ulong count, void* hint)
+    {
+        return (FIX8.MessageBase**)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(void*)));
+    }
+
+    internal static unsafe std.zv* ctmk(ulong count, void* hint)
+    {
+        return (std.zv*)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(std.zv)));
+    }
+
+    internal static unsafe FIX8.MessageBase** ctoz(FIX8.MessageBase** value)
+    {
+        return value;
+    }
+
+    internal static unsafe FIX8.MessageBase** ctpb(FIX8.MessageBase** value)
+    {
+        return value;
+    }
+
+    internal static unsafe void ctpa(std.yx* allocator, FIX8.MessageBase** where, FIX8.MessageBase** value)
+    {
+        *where = *value;
+    }
+
+    internal static unsafe void ctpc(std.yx* allocator, FIX8.MessageBase** where, FIX8.MessageBase** value)
+    {
+        *where = *value;
+    }
+
+    internal static unsafe void ctvm(void* p)
+    {
+        NativeMemory.Free(p);
+    }
+
+    internal static unsafe void* ctvr(ulong size)
+    {
+        return NativeMemory.Alloc((nuint)size);
+    }
+
+    internal static unsafe void ctvl(sbyte* buffer)
+    {
+        NativeMemory.Free(buffer);
+    }
+}
+
+namespace std
+{
+    public unsafe struct _Container_base12
+    {
+        public _Iterator_base12* _Myfirstiter;
+    }
+    public struct _Generic_error_category { }
+    public struct _Iostream_error_category { }
+    public struct _Iterator_base0 { }
+    public unsafe struct _Iterator_base12
+    {
+        public _Container_base12* _Mycont;
+        public _Iterator_base12* _Mynextiter;
+    }
+    public struct _System_error_category { }
+    public struct aac { }
+    public struct aau { }
+    public struct acq { }
+    public struct adp { }
+    public struct Allocator { }
+    public struct Allocator2 { }
+    public struct AllocatorRef { }
+    public struct AllocInitBase { }
+    public struct AllocInitOperand { }
+    public struct ArgRef { }
+    public struct ByteValue { }
+    public unsafe struct CharTraitsStore
+    {
+        public _Container_base12 _Base;
+        public DequeNode* _Myhead;
+        public ulong _Mysize;
+    }
+    public struct CompareOperand { }
+    public struct ContainerBase { }
+    public struct CopyableBase { }
+    public struct DequeBase { }
+    public unsafe struct DequeNode
+    {
+        public DequeNode* _Next;
+        public DequeNode* _Prev;
+        public ushort _Myval;
+    }
+    public struct DequeNodeBase { }
+    public struct error_category { }
+    public unsafe struct error_code
+    {
+        public int _Myval;
+        public error_category* _Mycat;
+    }
+    public unsafe struct error_condition
+    {
+        public int _Myval;
+        public error_category* _Mycat;
+    }
+    public unsafe struct exception
+    {
+        public sbyte* _What;
+        public byte _DoFree;
+    }
+    public unsafe struct exception_ptr
+    {
+        public long* _Block;
+    }
+    public struct ezd { }
+    public unsafe struct ezg
+    {
+        public _Iterator_base12 _Base;
+        public void* _Ptr;
+    }
+    public struct ezi { }
+    public struct ig { }
+    public struct ios_base
+    {
+        public struct failure { }
+    }
+    public struct IteratorHandle { }
+    public struct IteratorTag { }
+    public unsafe struct jv
+    {
+        public _Container_base12 _Base;
+        public fixed sbyte _Bx[16];
+        public ulong _Mysize;
+        public ulong _Myres;
+    }
+    public struct KeyBase { }
+    public struct KeyNodeBase { }
+    public struct kn { }
+    public struct ko { }
+    public unsafe struct kq
+    {
+        public _Iterator_base12 _Base;
+        public yh* _Ptr;
+    }
+    public struct ks { }
+    public struct ListBase { }
+    public struct ListHolder { }
+    public struct ListIterator { }
+    public struct ListNode { }
+    public struct MapBase2 { }
+    public struct MapIterator { }
+    public unsafe struct MapIteratorBase
+    {
+        public _Iterator_base12 _Base;
+        public zv* _Ptr;
+    }
+    public unsafe struct MapNode
+    {
+        public MapNode* _Next;
+        public MapNode* _Prev;
+        public ushort _Myval;
+    }
+    public struct MapNodeList { }
+    public struct NodeCursor { }
+    public struct NodeHolder { }
+    public struct NodeList { }
+    public unsafe struct NodeListBase
+    {
+        public _Iterator_base12 _Base;
+        public FIX8.MessageBase** _Ptr;
+    }
+    public struct NodeMapHolder { }
+    public struct NodeSetHolder { }
+    public struct OpenMode { }
+    public struct PairBase { }
+    public struct PairHandle { }
+    public struct PairIterator { }
+    public struct PairKey { }
+    public unsafe struct PairOperand
+    {
+        public _Iterator_base12 _Base;
+        public MapNode* _Ptr;
+    }
+    public unsafe struct pl
+    {
+        public _Iterator_base12 _Base;
+        public vp* _Ptr;
+    }
+    public struct PoolBase { }
+    public struct PoolHolder { }
+    public struct pw { }
+    public struct px { }
+    public struct pz { }
+    public unsafe struct qb
+    {
+        public _Iterator_base12 _Base;
+        public zv* _Ptr;
+    }
+    public struct qc { }
+    public struct qd { }
+    public struct random_access_iterator_tag { }
+    public struct RangeOwner { }
+    public struct runtime_error { }
+    public struct SetBase { }
+    public struct SetHolder { }
+    public struct SetIterator { }
+    public unsafe struct SetIteratorBase
+    {
+        public _Iterator_base12 _Base;
+        public zv* _Ptr;
+    }
+    public struct StorageHolder { }
+    public struct StreamBufferCore { }
+    public struct StreamBufferList { }
+    public unsafe struct StringBase
+    {
+        public _Iterator_base12 _Base;
+        public sbyte* _Ptr;
+    }
+    public struct StringBuilder { }
+    public struct StringCursor { }
+    public struct StringEndCursor { }
+    public struct StringHolder { }
+    public struct StringIterator { }
+    public struct StringOwner { }
+    public unsafe struct StringRangeBase
+    {
+        public _Iterator_base12 _Base;
+        public yh* _Ptr;
+    }
+    public struct StringSpan { }
+    public unsafe struct StringSpanBase
+    {
+        public _Iterator_base12 _Base;
+        public sbyte* _Ptr;
+    }
+    public struct StringStorage { }
+    public struct system_error { }
+    public struct TreeCursor { }
+    public struct TreeCursorBase { }
+    public unsafe struct TreeCursorCore
+    {
+        public _Iterator_base12 _Base;
+        public zv* _Ptr;
+    }
+    public struct TreeHolder { }
+    public struct TreeIterator { }
+    public struct TreeIteratorA { }
+    public struct TreeIteratorB { }
+    public struct TreeIteratorC { }
+    public struct TreeIteratorD { }
+    public struct TreeIteratorHolder { }
+    public unsafe struct TreeNodeCore
+    {
+        public _Iterator_base12 _Base;
+        public DequeNode* _Ptr;
+    }
+    public struct TreeRangeBase { }
+    public unsafe struct TreeRangeCore
+    {
+        public _Iterator_base12 _Base;
+        public zv* _Ptr;
+    }
+    public struct ValueHolder { }
+    public struct VectorCursor { }
+    public struct VectorNodeRef { }
+    public struct VectorOperandRef { }
+    public unsafe struct VectorStorage
+    {
+        public _Iterator_base12 _Base;
+        public zv* _Ptr;
+    }
+    public unsafe struct vi
+    {
+        public _Container_base12 _Base;
+        public long* _Myfirst;
+        public long* _Mylast;
+        public long* _Myend;
+    }
+    public struct vp { }
+    public struct wn { }
+    public struct xd { }
+    public struct xm { }
+    public struct yh { }
+    public struct yi { }
+    public struct yn { }
+    public struct yx { }
+    public struct za { }
+    public struct zu { }
+    public unsafe struct zv
+    {
+        public zv* _Right;
+        public zv* _Left;
+        public zv* _Parent;
+        public sbyte _Color;
+        public sbyte _Isnil;
+        public jv _Myval;
+    }
+    public unsafe struct zw
+    {
+        public _Container_base12 _Base;
+        public zv* _Myhead;
+        public ulong _Mysize;
+    }
+    public struct zx { }
+    public struct zy { }
+}
+
+
+namespace msclr.interop.details
+{
+    public unsafe struct ezm
+    {
+        public sbyte* _Buffer;
+    }
+}
+
