@@ -229,9 +229,12 @@ internal partial class Module1
         return bxks((std.jv*)text);
     }
 
+    // As C++'s compare: the common length first, then the shorter string is less.
     internal static unsafe int bxkv(std.jv* text, sbyte* right)
     {
-        return strcmp(bxks(text), right);
+        ulong length = strlen(right);
+        int order = memcmp(bxks(text), right, Math.Min(text->_Mysize, length));
+        return order != 0 ? order : text->_Mysize.CompareTo(length);
     }
 
     internal static unsafe void bxkq(std.jv* text)

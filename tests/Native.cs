@@ -1,0 +1,28 @@
+using System.Runtime.InteropServices;
+
+// Native data for the tests: C strings and std strings made through the module.
+internal static unsafe class Native
+{
+    internal static sbyte* CString(string value)
+    {
+        sbyte* text = (sbyte*)NativeMemory.AllocZeroed((nuint)value.Length + 1);
+        for (int i = 0; i < value.Length; i++)
+        {
+            text[i] = (sbyte)value[i];
+        }
+        return text;
+    }
+
+    internal static std.jv Jv(string value)
+    {
+        std.jv text = default;
+        Module1.ResizeBuffer(&text, (ulong)value.Length);
+        Module1.CopyBytes(Module1.bxks(&text), CString(value), (ulong)value.Length);
+        return text;
+    }
+
+    internal static string Text(std.jv* text)
+    {
+        return new string(Module1.bxks(text), 0, (int)text->_Mysize);
+    }
+}
