@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
-using System.Threading.Tasks;
 using Xunit;
 
 public unsafe class ConcurrencyAndTimeTests
@@ -41,11 +40,12 @@ public unsafe class ConcurrencyAndTimeTests
         Assert.True(Module1.InitSpinMutex(mutex) == mutex);
         var holders = (FIX8.wj*)NativeMemory.AllocZeroed(16);
         Module1.HoldMutex(holders, mutex);
-        Task second = Task.Run(() => Module1.HoldMutex(holders + 1, mutex));
-        Assert.False(second.Wait(200));
+        var second = new Thread(() => Module1.HoldMutex(holders + 1, mutex)) { IsBackground = true };
+        second.Start();
+        Assert.False(second.Join(200));
         Module1.ClearMutexHolder(holders);
         Assert.True(holders[0]._Mutex == null);
-        Assert.True(second.Wait(10000));
+        Assert.True(second.Join(10000));
         Assert.True(holders[1]._Mutex == mutex);
         Module1.ClearMutexHolder(holders + 1);
         Assert.Equal(0, mutex->_Flag);
