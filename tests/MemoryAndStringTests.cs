@@ -53,6 +53,8 @@ public unsafe class MemoryAndStringTests
         Assert.True(Module1.ResetListStorage(null, (std.IteratorTag*)self) == (std.IteratorTag*)self);
         Assert.True(Module1.ResetDequeBase(null, (std.StreamBufferList*)self) == (std.StreamBufferList*)self);
         Assert.True(Module1.AssignAllocator((std.Allocator*)self, null) == (std.Allocator*)self);
+        Assert.True(Module1.ResetSetHolder(null, (std.ArgRef*)self) == (std.ArgRef*)self);
+        Assert.True(Module1.ResetMapHolder(null, (std.ArgRef*)self) == (std.ArgRef*)self);
         Assert.Equal(ulong.MaxValue / 8, Module1.GetMaxSize(null));
     }
 
