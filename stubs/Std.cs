@@ -18,9 +18,10 @@ internal partial class Module1
     private static unsafe void Attach(std._Iterator_base12* it, std._Container_base12* container)
     {
         it->_Mycont = container;
-        it->_Mynextiter = container != null ? container->_Myfirstiter : null;
+        it->_Mynextiter = null;
         if (container != null)
         {
+            it->_Mynextiter = container->_Myfirstiter;
             container->_Myfirstiter = it;
         }
     }
