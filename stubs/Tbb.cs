@@ -87,22 +87,36 @@ internal partial class Module1
         return (byte*)(page + 1) + index * ((tbb.@internal.concurrent_queue_base_v3*)queue)->_ItemSize;
     }
 
+    // Each push claims its slot before it copies, so pushes from several threads never share one.
     internal static unsafe bool ctwm(tbb.@internal.concurrent_queue_base_v3* queue, void* src)
     {
-        if (queue->_Count >= queue->_Capacity)
+        ulong index;
+        do
         {
-            return false;
+            index = Volatile.Read(ref queue->_Count);
+            if (index >= queue->_Capacity)
+            {
+                return false;
+            }
         }
+        while (Interlocked.CompareExchange(ref queue->_Count, index + 1ul, index) != index);
         if (queue->_CopyItem != null)
         {
-            queue->_CopyItem((tbb.wh*)queue, queue->_Page, queue->_Count, src);
+            queue->_CopyItem((tbb.wh*)queue, queue->_Page, index, src);
         }
         else
         {
-            memcpy(ctfy((tbb.wh*)queue, queue->_Page, queue->_Count), src, queue->_ItemSize);
+            memcpy(ctfy((tbb.wh*)queue, queue->_Page, index), src, queue->_ItemSize);
         }
-        queue->_Count++;
         return true;
+    }
+
+    // The string queue's item copy: the slot gets its own copy of the text, as std::string copies.
+    internal static unsafe void CopyStringItem(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src)
+    {
+        std.jv* slot = (std.jv*)ctfy(queue, dst, index);
+        *slot = default;
+        AssignString(slot, (std.jv*)src);
     }
 
     internal static void ctwu(tbb.@internal.exception_id eid)

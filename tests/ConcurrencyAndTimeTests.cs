@@ -96,11 +96,46 @@ public unsafe class ConcurrencyAndTimeTests
         Assert.True(slots[0] == &first);
 
         var textPage = (tbb.@internal.concurrent_queue_base_v3.page*)NativeMemory.AllocZeroed((nuint)(16 + sizeof(std.jv)));
-        var textQueue = new tbb.@internal.concurrent_queue_base_v3 { _Page = textPage, _ItemSize = (ulong)sizeof(std.jv), _Capacity = 1 };
-        std.jv text = Native.Jv("queued");
+        var textQueue = new tbb.@internal.concurrent_queue_base_v3 { _CopyItem = &Module1.CopyStringItem, _Page = textPage, _ItemSize = (ulong)sizeof(std.jv), _Capacity = 1 };
+        std.jv text = Native.Jv("queued past the short buffer");
         Assert.True(Module1.TryPush((tbb.wc*)&textQueue, &text));
-        Assert.Equal("queued", Native.Text((std.jv*)(textPage + 1)));
+        var queued = (std.jv*)(textPage + 1);
+        Assert.True(Module1.bxks(queued) != Module1.bxks(&text));
+        Module1.DestroyString(&text, 0);
+        Assert.Equal("queued past the short buffer", Native.Text(queued));
         Assert.False(Module1.TryPush((tbb.wc*)&textQueue, &text));
+
+        const int threads = 8, each = 100000;
+        var sharedPage = (tbb.@internal.concurrent_queue_base_v3.page*)NativeMemory.AllocZeroed((nuint)(16 + threads * each * 8));
+        var shared = (tbb.@internal.concurrent_queue_base_v3*)NativeMemory.AllocZeroed((nuint)sizeof(tbb.@internal.concurrent_queue_base_v3));
+        *shared = new tbb.@internal.concurrent_queue_base_v3 { _CopyItem = &Module1.AllocateSlot, _Page = sharedPage, _ItemSize = 8, _Capacity = threads * each };
+        var pushers = new Thread[threads];
+        using var together = new Barrier(threads);
+        for (int t = 0; t < threads; t++)
+        {
+            long start = t * each + 1L;
+            pushers[t] = new Thread(() =>
+            {
+                together.SignalAndWait();
+                for (long i = start; i < start + each; i++)
+                {
+                    var message = (FIX8.Message*)i;
+                    Assert.True(Module1.TryPushMessage((tbb.wh*)shared, &message));
+                }
+            });
+            pushers[t].Start();
+        }
+        foreach (Thread pusher in pushers)
+        {
+            pusher.Join();
+        }
+        var all = (long*)(sharedPage + 1);
+        var seen = new System.Collections.Generic.HashSet<long>();
+        for (int i = 0; i < threads * each; i++)
+        {
+            seen.Add(all[i]);
+        }
+        Assert.Equal(threads * each, seen.Count);
     }
 
     [Fact]
