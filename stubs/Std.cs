@@ -340,7 +340,7 @@ internal partial class Module1
         long* block = src->_Block;
         if (block != null)
         {
-            ++*block;
+            System.Threading.Interlocked.Increment(ref *block);
         }
         __ExceptionPtrDestroy(dst);
         dst->_Block = block;
@@ -348,7 +348,8 @@ internal partial class Module1
 
     internal static unsafe void __ExceptionPtrDestroy(std.exception_ptr* p)
     {
-        if (p->_Block != null && --*p->_Block == 0L)
+        // The count is shared by owners on any thread, so it changes atomically.
+        if (p->_Block != null && System.Threading.Interlocked.Decrement(ref *p->_Block) == 0L)
         {
             NativeMemory.Free(p->_Block);
         }

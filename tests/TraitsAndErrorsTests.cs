@@ -159,6 +159,29 @@ public unsafe class TraitsAndErrorsTests
         Module1.DestroyExceptionPtr(&first);
         Assert.True(first._Block == null);
         Assert.Equal(1, *block);
+
+        std.exception_ptr* shared = &second;
+        var owners = new System.Threading.Thread[4];
+        using var together = new System.Threading.Barrier(owners.Length);
+        for (int t = 0; t < owners.Length; t++)
+        {
+            owners[t] = new System.Threading.Thread(() =>
+            {
+                together.SignalAndWait();
+                for (int i = 0; i < 200000; i++)
+                {
+                    std.exception_ptr copy = default;
+                    Module1.AssignExceptionPtr(&copy, shared);
+                    Module1.DestroyExceptionPtr(&copy);
+                }
+            });
+            owners[t].Start();
+        }
+        foreach (System.Threading.Thread owner in owners)
+        {
+            owner.Join();
+        }
+        Assert.Equal(1, *block);
         Module1.DestroyExceptionPtr(&second);
         Assert.True(second._Block == null);
     }
