@@ -14,6 +14,9 @@ internal partial class Module1
     [DllImport("libc")]
     private static extern unsafe sbyte* strerrorname_np(int errnum);
 
+    // Iterators of one container may be made and dropped on several threads, so its chain is locked.
+    private static readonly object IteratorChainLock = new object();
+
     // Links the iterator at the head of the container's chain.
     private static unsafe void Attach(std._Iterator_base12* it, std._Container_base12* container)
     {
@@ -21,8 +24,11 @@ internal partial class Module1
         it->_Mynextiter = null;
         if (container != null)
         {
-            it->_Mynextiter = container->_Myfirstiter;
-            container->_Myfirstiter = it;
+            lock (IteratorChainLock)
+            {
+                it->_Mynextiter = container->_Myfirstiter;
+                container->_Myfirstiter = it;
+            }
         }
     }
 
@@ -45,14 +51,17 @@ internal partial class Module1
     {
         if (it->_Mycont != null)
         {
-            std._Iterator_base12** link = &it->_Mycont->_Myfirstiter;
-            while (*link != null && *link != it)
+            lock (IteratorChainLock)
             {
-                link = &(*link)->_Mynextiter;
-            }
-            if (*link == it)
-            {
-                *link = it->_Mynextiter;
+                std._Iterator_base12** link = &it->_Mycont->_Myfirstiter;
+                while (*link != null && *link != it)
+                {
+                    link = &(*link)->_Mynextiter;
+                }
+                if (*link == it)
+                {
+                    *link = it->_Mynextiter;
+                }
             }
         }
         bqty(it);
@@ -60,14 +69,17 @@ internal partial class Module1
 
     internal static unsafe void ctud(std._Container_base12* container)
     {
-        std._Iterator_base12* it = container->_Myfirstiter;
-        while (it != null)
+        lock (IteratorChainLock)
         {
-            std._Iterator_base12* next = it->_Mynextiter;
-            bqty(it);
-            it = next;
+            std._Iterator_base12* it = container->_Myfirstiter;
+            while (it != null)
+            {
+                std._Iterator_base12* next = it->_Mynextiter;
+                bqty(it);
+                it = next;
+            }
+            container->_Myfirstiter = null;
         }
-        container->_Myfirstiter = null;
     }
 
     internal static unsafe void bqzm(std.NodeListBase* self, std.NodeListBase* other)
