@@ -109,26 +109,14 @@ public unsafe class ConcurrencyAndTimeTests
         var sharedPage = (tbb.@internal.concurrent_queue_base_v3.page*)NativeMemory.AllocZeroed((nuint)(16 + threads * each * 8));
         var shared = (tbb.@internal.concurrent_queue_base_v3*)NativeMemory.AllocZeroed((nuint)sizeof(tbb.@internal.concurrent_queue_base_v3));
         *shared = new tbb.@internal.concurrent_queue_base_v3 { _CopyItem = &Module1.AllocateSlot, _Page = sharedPage, _ItemSize = 8, _Capacity = threads * each };
-        var pushers = new Thread[threads];
-        using var together = new Barrier(threads);
-        for (int t = 0; t < threads; t++)
+        Native.RunTogether(threads, t =>
         {
-            long start = t * each + 1L;
-            pushers[t] = new Thread(() =>
+            for (long i = t * each + 1L; i <= (t + 1L) * each; i++)
             {
-                together.SignalAndWait();
-                for (long i = start; i < start + each; i++)
-                {
-                    var message = (FIX8.Message*)i;
-                    Assert.True(Module1.TryPushMessage((tbb.wh*)shared, &message));
-                }
-            });
-            pushers[t].Start();
-        }
-        foreach (Thread pusher in pushers)
-        {
-            pusher.Join();
-        }
+                var message = (FIX8.Message*)i;
+                Assert.True(Module1.TryPushMessage((tbb.wh*)shared, &message));
+            }
+        });
         var all = (long*)(sharedPage + 1);
         var seen = new System.Collections.Generic.HashSet<long>();
         for (int i = 0; i < threads * each; i++)

@@ -122,26 +122,15 @@ public unsafe class ContainerTests
         var origin = (std.TreeIterator*)NativeMemory.AllocZeroed(16);
         ((std._Iterator_base12*)origin)->_Mycont = shared;
         shared->_Myfirstiter = (std._Iterator_base12*)origin;
-        var readers = new System.Threading.Thread[4];
-        using var together = new System.Threading.Barrier(readers.Length);
-        for (int t = 0; t < readers.Length; t++)
+        Native.RunTogether(4, t =>
         {
-            readers[t] = new System.Threading.Thread(() =>
+            for (int i = 0; i < 300000; i++)
             {
-                together.SignalAndWait();
-                for (int i = 0; i < 300000; i++)
-                {
-                    std._Iterator_base12 copy = default;
-                    Module1.AssignTreeIterator((std.TreeIterator*)&copy, origin);
-                    Module1.DestroyTreeIterator((std.TreeIterator*)&copy);
-                }
-            });
-            readers[t].Start();
-        }
-        foreach (System.Threading.Thread reader in readers)
-        {
-            reader.Join();
-        }
+                std._Iterator_base12 copy = default;
+                Module1.AssignTreeIterator((std.TreeIterator*)&copy, origin);
+                Module1.DestroyTreeIterator((std.TreeIterator*)&copy);
+            }
+        });
         Assert.True(shared->_Myfirstiter == (std._Iterator_base12*)origin && ((std._Iterator_base12*)origin)->_Mynextiter == null);
     }
 

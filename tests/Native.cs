@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-// Native data for the tests: C strings and std strings made through the module.
+// Native data for the tests: C strings and std strings made through the module, and threads run together.
 internal static unsafe class Native
 {
     internal static sbyte* CString(string value)
@@ -24,5 +24,26 @@ internal static unsafe class Native
     internal static string Text(std.jv* text)
     {
         return new string(Module1.bxks(text), 0, (int)text->_Mysize);
+    }
+
+    // Starts body on each thread index at the same moment and waits until all have finished.
+    internal static void RunTogether(int threads, System.Action<int> body)
+    {
+        var workers = new System.Threading.Thread[threads];
+        using var together = new System.Threading.Barrier(threads);
+        for (int t = 0; t < threads; t++)
+        {
+            int index = t;
+            workers[t] = new System.Threading.Thread(() =>
+            {
+                together.SignalAndWait();
+                body(index);
+            });
+            workers[t].Start();
+        }
+        foreach (System.Threading.Thread worker in workers)
+        {
+            worker.Join();
+        }
     }
 }

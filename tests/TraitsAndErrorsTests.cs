@@ -161,26 +161,15 @@ public unsafe class TraitsAndErrorsTests
         Assert.Equal(1, *block);
 
         std.exception_ptr* shared = &second;
-        var owners = new System.Threading.Thread[4];
-        using var together = new System.Threading.Barrier(owners.Length);
-        for (int t = 0; t < owners.Length; t++)
+        Native.RunTogether(4, t =>
         {
-            owners[t] = new System.Threading.Thread(() =>
+            for (int i = 0; i < 200000; i++)
             {
-                together.SignalAndWait();
-                for (int i = 0; i < 200000; i++)
-                {
-                    std.exception_ptr copy = default;
-                    Module1.AssignExceptionPtr(&copy, shared);
-                    Module1.DestroyExceptionPtr(&copy);
-                }
-            });
-            owners[t].Start();
-        }
-        foreach (System.Threading.Thread owner in owners)
-        {
-            owner.Join();
-        }
+                std.exception_ptr copy = default;
+                Module1.AssignExceptionPtr(&copy, shared);
+                Module1.DestroyExceptionPtr(&copy);
+            }
+        });
         Assert.Equal(1, *block);
         Module1.DestroyExceptionPtr(&second);
         Assert.True(second._Block == null);
