@@ -88,6 +88,7 @@ internal partial class Module1
     }
 
     // Each push claims its slot before it copies, so pushes from several threads never share one.
+    // Every queue copies its items through its own _CopyItem, as TBB's queues do.
     internal static unsafe bool ctwm(tbb.@internal.concurrent_queue_base_v3* queue, void* src)
     {
         ulong index;
@@ -100,14 +101,7 @@ internal partial class Module1
             }
         }
         while (Interlocked.CompareExchange(ref queue->_Count, index + 1ul, index) != index);
-        if (queue->_CopyItem != null)
-        {
-            queue->_CopyItem((tbb.wh*)queue, queue->_Page, index, src);
-        }
-        else
-        {
-            memcpy(ctfy((tbb.wh*)queue, queue->_Page, index), src, queue->_ItemSize);
-        }
+        queue->_CopyItem((tbb.wh*)queue, queue->_Page, index, src);
         return true;
     }
 
