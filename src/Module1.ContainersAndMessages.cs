@@ -189,13 +189,11 @@ internal unsafe partial class Module1 {
         // The returned value is rhs as passed in, not a value read back from the atomic after the
         // store.
         StoreInt32(ctle((int*)atomic), ctlf(rhs));
-        int result = rhs;
-        return result;
+        return rhs;
     }
 
     internal static tbb.spin_mutex.scoped_lock* GetScopedLock(tbb.up* holder) {
-        tbb.spin_mutex.scoped_lock* result = ToScopedLock(holder);
-        return result;
+        return ToScopedLock(holder);
     }
 
     internal static FIX8.uu* SetThreadHandle(FIX8.uu* holder, tbb.@internal.tbb_thread_v3* thread) {
@@ -224,41 +222,35 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.vp* GetIteratorTarget(std.pl* iterator) {
-        std.vp* result = PassThroughValue(ctfm(iterator));
-        return result;
+        return PassThroughValue(ctfm(iterator));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool SetFlag(tbb.vt* flag, [MarshalAs(UnmanagedType.U1)] bool rhs) {
-        bool result = AssignFlag((tbb.@internal.vu*)flag, rhs);
-        return result;
+        return AssignFlag((tbb.@internal.vu*)flag, rhs);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool GetFlag(tbb.@internal.vu* flag) {
         // The flag is read as a single signed byte, and ctln turns that byte back into a bool.
-        bool result = ctln(LoadSByte(ctlm((bool*)flag)));
-        return result;
+        return ctln(LoadSByte(ctlm((bool*)flag)));
     }
 
     internal static int GetCancelStatus(FIX8.wb* source, FIX8.dthread_cancellation_token* cancellation_token) {
         // This always returns 0 and never reads source or cancellation_token.
-        int result = 0;
-        return result;
+        return 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool TryPush(tbb.wc* queue, std.jv* source) {
         // The queue receives the address of source, not a copy of the string. source must stay
         // valid for the whole call.
-        bool result = ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
-        return result;
+        return ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
     }
 
     internal static int GetWaitResult(FIX8.wg* token, FIX8.dthread_cancellation_token* cancellation_token) {
         // This always returns 0, whatever the token or the cancellation token.
-        int result = 0;
-        return result;
+        return 0;
     }
 
     internal static void AllocateSlot(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src) {
@@ -276,8 +268,7 @@ internal unsafe partial class Module1 {
     internal static bool TryPushMessage(tbb.wh* queue, FIX8.Message** source) {
         // Here the item is the Message pointer stored at source, which AllocateSlot copies into
         // the queue page.
-        bool result = ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
-        return result;
+        return ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
     }
 
     internal static void ClearMutexHolder(FIX8.wj* holder) {
@@ -290,20 +281,17 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.Message* GetMessage(FIX8.wk* holder) {
-        FIX8.Message* result = *(FIX8.Message**)holder;
-        return result;
+        return *(FIX8.Message**)holder;
     }
 
     internal static std.pz* GetFirstNode(std.px* iterator) {
-        std.pz* result = PassThroughIterator(ctgq(iterator));
-        return result;
+        return PassThroughIterator(ctgq(iterator));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsNotEqual(std.px* left, std.px* right) {
         // This is true exactly when ctgr reports the two iterators as not matching.
-        bool result = !ctgr(left, right);
-        return result;
+        return !ctgr(left, right);
     }
 
     internal static msclr.interop.details.ezm* AllocateBuffer(msclr.interop.details.ezm* holder, ulong size) {
@@ -320,8 +308,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static sbyte* GetBuffer(msclr.interop.details.ezm* holder) {
-        sbyte* result = *(sbyte**)holder;
-        return result;
+        return *(sbyte**)holder;
     }
 
     internal static sbyte* ReleaseBuffer(msclr.interop.details.ezm* holder) {
@@ -333,8 +320,7 @@ internal unsafe partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsReady(FIX8.eyn* state) {
         // This always returns false, whatever state holds.
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static void* DestroyThread(tbb.@internal.tbb_thread_v3* thread, uint flags) {
@@ -345,8 +331,7 @@ internal unsafe partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)thread);
         }
-        void* result = (void*)thread;
-        return result;
+        return (void*)thread;
     }
 
     internal static void ClearContainer(std.xd* container) {
@@ -359,8 +344,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.jv* AssignString(std.jv* target, std.jv* right) {
-        std.jv* result = bxoz(target, right, 0ul, oxr);
-        return result;
+        return bxoz(target, right, 0ul, oxr);
     }
 
     internal static std.yi* PassThroughNodeBase(std.yi* node) {
@@ -379,8 +363,7 @@ internal unsafe partial class Module1 {
 
     internal static sbyte* AllocateMemory(tbb.yq* allocator, ulong count, void* hint) {
         // The request is count units of size 1, so count is a byte count.
-        sbyte* result = (sbyte*)ctww(count, 1ul, hint);
-        return result;
+        return (sbyte*)ctww(count, 1ul, hint);
     }
 
     internal static void DeallocateMemory(tbb.yq* allocator, sbyte* pointer, ulong count) {
@@ -406,8 +389,7 @@ internal unsafe partial class Module1 {
     internal static bool AssignFlag(tbb.@internal.vu* flag, [MarshalAs(UnmanagedType.U1)] bool rhs) {
         // Like StoreInt, this returns the requested value rather than one reloaded from the flag.
         StoreSByte(ctlu((bool*)flag), ctlv(rhs));
-        bool result = rhs;
-        return result;
+        return rhs;
     }
 
     internal static tbb.zk* PassThroughRange(tbb.zk* range) {
@@ -415,8 +397,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.FIXReader* GetReader(FIX8.wf* holder) {
-        FIX8.FIXReader* result = GetReaderPointer(holder);
-        return result;
+        return GetReaderPointer(holder);
     }
 
     internal static tbb.zn* PassThroughHandle(tbb.zn* handle) {
@@ -436,8 +417,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.jv* GetNodeValue(std.wn* container, std.zv* node) {
-        std.jv* result = GetNodeKey(container, ctia(node));
-        return result;
+        return GetNodeKey(container, ctia(node));
     }
 
     internal static std.ig* PassThroughPointer(std.xd* container, std.ig* pointer) {
@@ -459,8 +439,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.vp* PassThroughValue(std.vp* value) {
-        std.vp* result = PassThroughValueBase(value);
-        return result;
+        return PassThroughValueBase(value);
     }
 
     internal static tbb.wc.destroyer* CreateStringDestroyer(tbb.wc.destroyer* destroyer, std.jv* value) {
@@ -491,8 +470,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.pz* PassThroughIterator(std.pz* value) {
-        std.pz* result = PassThroughIteratorBase(value);
-        return result;
+        return PassThroughIteratorBase(value);
     }
 
     internal static void ClearListBase(std.aac* list) {
@@ -517,8 +495,7 @@ internal unsafe partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)text);
         }
-        void* result = (void*)text;
-        return result;
+        return (void*)text;
     }
 
     internal static std.ezi* AssignIteratorBase(std.ezi* target, std.ezi* source) {
@@ -527,8 +504,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.yh** GetNodeAddress(std.yh* node) {
-        std.yh** result = (std.yh**)node;
-        return result;
+        return (std.yh**)node;
     }
 
     internal static std.zy* ResetNode(std.zy* node) {
@@ -559,13 +535,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.FIXReader* GetReaderPointer(FIX8.wf* holder) {
-        FIX8.FIXReader* result = *(FIX8.FIXReader**)holder;
-        return result;
+        return *(FIX8.FIXReader**)holder;
     }
 
     internal static std.jv* GetNodeKey(std.wn* container, std.pz* value) {
-        std.jv* result = CastToString(value);
-        return result;
+        return CastToString(value);
     }
 
     internal static std.xd* InitializeContainer(std.xd* container, std.ig* parent, std.zu* allocator) {
@@ -574,13 +548,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.wb* GetSourceHandle(FIX8.zm* holder) {
-        FIX8.wb* result = GetHandle(holder);
-        return result;
+        return GetHandle(holder);
     }
 
     internal static FIX8.wg* GetTokenHandle(FIX8.zp* holder) {
-        FIX8.wg* result = GetTokenValue(holder);
-        return result;
+        return GetTokenValue(holder);
     }
 
     internal static std.ks* AdvanceIterator(std.ks* iterator) {
@@ -599,13 +571,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.MessageBase** AllocateMessages(std.za* allocator, ulong count) {
-        FIX8.MessageBase** result = AllocateMessagePointers((std.yx*)allocator, count);
-        return result;
+        return AllocateMessagePointers((std.yx*)allocator, count);
     }
 
     internal static ulong GetMaxSize(std.za* allocator) {
-        ulong result = GetAllocatorMax((std.yx*)allocator);
-        return result;
+        return GetAllocatorMax((std.yx*)allocator);
     }
 
     internal static std.xm* InitializeBase(std.xm* container, std.zu* allocator) {
@@ -624,8 +594,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.zv** GetNodePointer(std.zv* node) {
-        std.zv** result = (std.zv**)node;
-        return result;
+        return (std.zv**)node;
     }
 
     internal static std.qc* InsertNodeRange(std.qc* iterator, std.zv* node, std.aac* list) {
@@ -634,24 +603,20 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.wb* GetHandle(FIX8.zm* holder) {
-        FIX8.wb* result = *(FIX8.wb**)holder;
-        return result;
+        return *(FIX8.wb**)holder;
     }
 
     internal static FIX8.wg* GetTokenValue(FIX8.zp* holder) {
-        FIX8.wg* result = *(FIX8.wg**)holder;
-        return result;
+        return *(FIX8.wg**)holder;
     }
 
     internal static FIX8.MessageBase** AllocateMessagePointers(std.yx* allocator, ulong count) {
         // No allocation hint is passed. The size limit for count is given by GetMaxAllocationSize.
-        FIX8.MessageBase** result = ctmi(count, null);
-        return result;
+        return ctmi(count, null);
     }
 
     internal static ulong GetAllocatorMax(std.yx* allocator) {
-        ulong result = GetMaxAllocationSize(allocator);
-        return result;
+        return GetMaxAllocationSize(allocator);
     }
 
     internal static std.acq* ClearNodeBase(std.acq* node) {
@@ -686,8 +651,7 @@ internal unsafe partial class Module1 {
     internal static ulong GetMaxAllocationSize(std.yx* allocator) {
         // This is 2^61 - 1, which equals ulong.MaxValue / 8. A count up to this limit, times an
         // 8-byte pointer, still fits in 64 bits.
-        ulong result = 2305843009213693951ul;
-        return result;
+        return 2305843009213693951ul;
     }
 
     internal static std.adp* PassThroughAdapter(std.adp* adapter) {
@@ -695,13 +659,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.zv* AllocateNode(std.acq* allocator, ulong count) {
-        std.zv* result = AllocateNodeBase((std.adp*)allocator, count);
-        return result;
+        return AllocateNodeBase((std.adp*)allocator, count);
     }
 
     internal static std.zv* AllocateNodeBase(std.adp* allocator, ulong count) {
-        std.zv* result = ctmk(count, null);
-        return result;
+        return ctmk(count, null);
     }
 
     internal static void NoOpRelease(byte* value) {
@@ -711,15 +673,13 @@ internal unsafe partial class Module1 {
     internal static bool EqualsIgnoreCase(std.jv* lhs, sbyte* rhs) {
         // A zero result from _stricmp means the strings match ignoring case. rhs must be a
         // null-terminated string.
-        bool result = _stricmp(bxks(lhs), rhs) == 0;
-        return result;
+        return _stricmp(bxks(lhs), rhs) == 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool EqualsString(std.jv* left, sbyte* right) {
         // Exact comparison, so case matters, unlike EqualsIgnoreCase.
-        bool result = bxkv(left, right) == 0;
-        return result;
+        return bxkv(left, right) == 0;
     }
 
     internal static FIX8.wf* SetReader(FIX8.wf* holder, FIX8.FIXReader* reader) {
@@ -775,8 +735,7 @@ internal unsafe partial class Module1 {
 
     internal static FIX8.GroupBase* GetPartiesGroup(FIX8.MessageBase* message) {
         // 453 is the FIX 4.4 NoPartyIDs tag, which counts the repeating Parties group.
-        FIX8.GroupBase* result = crog(message, 453);
-        return result;
+        return crog(message, 453);
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock70* what) {
@@ -807,8 +766,7 @@ internal unsafe partial class Module1 {
     internal static FIX8.GroupBase* GetTradingSessionsGroup(FIX8.MessageBase* message) {
         // 386 is the FIX 4.4 NoTradingSessions tag, which counts the repeating trading session
         // group.
-        FIX8.GroupBase* result = crog(message, 386);
-        return result;
+        return crog(message, 386);
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock43* what) {
@@ -856,8 +814,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static sbyte LoadSByte(sbyte* location) {
-        sbyte result = ctne(location);
-        return result;
+        return ctne(location);
     }
 
     internal static void StoreSByte(sbyte* location, sbyte value) {
@@ -865,8 +822,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static tbb.spin_mutex.scoped_lock* ToScopedLock(tbb.up* pointer) {
-        tbb.spin_mutex.scoped_lock* result = (tbb.spin_mutex.scoped_lock*)pointer;
-        return result;
+        return (tbb.spin_mutex.scoped_lock*)pointer;
     }
 
     internal static FIX8.MessageBase** PassThroughMessagePointer(FIX8.MessageBase** value) {
@@ -912,7 +868,6 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.jv* CastToString(std.pz* value) {
-        std.jv* result = (std.jv*)value;
-        return result;
+        return (std.jv*)value;
     }
 }

@@ -258,8 +258,7 @@ internal partial class Module1
     {
         // Reads the first 8 bytes of realm as a base address and adds idx as a plain byte offset,
         // with no scaling and no bounds check. A negative idx points before the base.
-        sbyte* result = (sbyte*)(*(long*)realm + idx);
-        return result;
+        return (sbyte*)(*(long*)realm + idx);
     }
 
     internal static unsafe std.jv* GetElementAtIndex(FIX8.RealmBase* realm, int idx)
@@ -267,30 +266,26 @@ internal partial class Module1
         // Elements are 40 bytes apart, so idx 3 gives base + 120. Because 40L is a long, idx is
         // widened before the multiply and large indexes cannot overflow int; idx 60,000,000 gives
         // 2,400,000,000 instead of wrapping negative.
-        std.jv* result = (std.jv*)(*(long*)realm + idx * 40L);
-        return result;
+        return (std.jv*)(*(long*)realm + idx * 40L);
     }
 
     internal static unsafe int* GetIntAtIndex(FIX8.RealmBase* realm, int idx)
     {
         // Elements are 4 bytes apart, so idx 5 gives base + 20. The long multiply keeps the offset
         // from wrapping, as in GetElementAtIndex.
-        int* result = (int*)(*(long*)realm + idx * 4L);
-        return result;
+        return (int*)(*(long*)realm + idx * 4L);
     }
 
     internal static unsafe sbyte* CopySbytePointer(sbyte* _Src)
     {
         // Returns the same address; the sbyte it points at is not copied.
-        sbyte* _First = _Src;
-        return _First;
+        return _Src;
     }
 
     internal static unsafe long* NullLongPointer(sbyte* pointer)
     {
         // Always returns null; the pointer argument is never read.
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe sbyte** AssignSbytePointer(sbyte** _Dest, sbyte* _Src)
@@ -302,15 +297,13 @@ internal partial class Module1
     internal static unsafe double* CopyDoublePointer(double* _Src)
     {
         // Returns the same address; no double is copied.
-        double* _First = _Src;
-        return _First;
+        return _Src;
     }
 
     internal static unsafe long* NullLongDoublePointer(double* pointer)
     {
         // Always returns null whatever pointer is passed.
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe double** AssignDoublePointer(double** _Dest, double* _Src)
@@ -343,8 +336,7 @@ internal partial class Module1
         // Writes _Ch into exactly _Count bytes starting at _First and returns _First, as memset
         // returns its destination. A _Count of 0 writes nothing; the caller must own all _Count
         // bytes.
-        sbyte* result = (sbyte*)memset((void*)_First, _Ch, _Count);
-        return result;
+        return (sbyte*)memset((void*)_First, _Ch, _Count);
     }
 
     internal static unsafe tbb.@internal.no_copy* ReturnNoCopy(tbb.@internal.no_copy* value)
@@ -356,8 +348,7 @@ internal partial class Module1
     internal static unsafe void* AllocateMemory(ulong size)
     {
         // The result of ctwt is returned as is, with no check on it here.
-        void* result = ctwt(size);
-        return result;
+        return ctwt(size);
     }
 
     internal static unsafe void FreeMemory(void* ptr)
@@ -388,8 +379,7 @@ internal partial class Module1
 
     internal static unsafe int CompareAndSwapInt(tbb.ki* target, int rhs)
     {
-        int result = StoreInt((tbb.@internal.sw*)target, rhs);
-        return result;
+        return StoreInt((tbb.@internal.sw*)target, rhs);
     }
 
     internal static unsafe tbb.spin_mutex* InitSpinMutex(tbb.spin_mutex* mutex)
@@ -409,8 +399,7 @@ internal partial class Module1
         // Passes through the CRT result: 0 on success, or an error code when an argument is null
         // or the time is out of range. Callers must check this value, because _Tm is not a valid
         // result on failure.
-        int result = _gmtime64_s(_Tm, _Time);
-        return result;
+        return _gmtime64_s(_Tm, _Time);
     }
 
     internal static unsafe void DisposeKn(std.kn* value)
@@ -445,32 +434,28 @@ internal partial class Module1
     internal static unsafe bool RouteUnhandled(FIX8.Router* router, FIX8.Message* msg)
     {
         // Always returns false; neither router nor msg is read.
-        bool result = false;
-        return result;
+        return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool RouteUnhandledAlt(FIX8.Router* router, FIX8.Message* msg)
     {
         // Same as RouteUnhandled: always false, and no argument is read.
-        bool result = false;
-        return result;
+        return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool OnSessionMessageRejected(FIX8.Session* session, uint seqnum, FIX8.Message* msg)
     {
         // Always false; seqnum and msg are ignored.
-        bool result = false;
-        return result;
+        return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool OnSessionMessageAccepted(FIX8.Session* session, uint seqnum, FIX8.Message* msg)
     {
         // Always true; seqnum and msg are ignored.
-        bool result = true;
-        return result;
+        return true;
     }
 
     /// <summary>
@@ -484,8 +469,7 @@ internal partial class Module1
     internal static unsafe bool OnSessionMessageById(FIX8.Session* session, FIX8.SessionID* id, FIX8.Message* msg)
     {
         // Returns true for any session, id or message, so no message is refused on its SessionID.
-        bool result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe coroutine* ResetCoroutineState(coroutine* routine)

@@ -16,10 +16,8 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.OrderCancelReplaceRequest.NoPartyIDs.NoPartySubIDs** PassCancelReplacePartyIdsSubIdsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        // The local a holds the same address as _Arg, not a copy of the object it points to, so
-        // the result is always _Arg itself.
-        FIX8.FIX44.OrderCancelReplaceRequest.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        // The result is always _Arg itself: the same address, not a copy of the object it points to.
+        return _Arg;
     }
     /// <summary>
     /// Every count method has the same int* signature, so the compiler accepts the count of any
@@ -30,28 +28,23 @@ internal partial class Module1
     {
         // As with the group pointers, the result is always _Arg. The int it points to is neither
         // read nor changed, so a negative or stale count passes through untouched.
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings.NoUnderlyingSecurityAltID** PassCancelReplaceUnderlyingSecurityAltIdPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassCancelReplaceUnderlyingSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings.NoUnderlyingStips** PassCancelReplaceUnderlyingStipsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassCancelReplaceUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This group type is nested under OrderStatusRequest. It is a different type from the one with
@@ -60,33 +53,27 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.OrderStatusRequest.NoPartyIDs.NoPartySubIDs** PassOrderStatusPartyIdsSubIdsPointer(FIX8.FIX44.OrderStatusRequest.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassOrderStatusPartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.OrderStatusRequest.NoUnderlyings.NoUnderlyingSecurityAltID** PassOrderStatusUnderlyingSecurityAltIdPointer(FIX8.FIX44.OrderStatusRequest.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassOrderStatusUnderlyingSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.OrderStatusRequest.NoUnderlyings.NoUnderlyingStips** PassOrderStatusUnderlyingStipsPointer(FIX8.FIX44.OrderStatusRequest.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassOrderStatusUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// NoNested2PartyIDs sits directly under NoOrders, and the next pair goes one level further
@@ -95,63 +82,51 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoOrders.NoNested2PartyIDs** PassAllocationOrdersNested2PartyIdsPointer(FIX8.FIX44.AllocationInstruction.NoOrders.NoNested2PartyIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoOrders.NoNested2PartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationOrdersNested2PartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoOrders.NoNested2PartyIDs.NoNested2PartySubIDs** PassAllocationOrdersNested2PartySubIdsPointer(FIX8.FIX44.AllocationInstruction.NoOrders.NoNested2PartyIDs.NoNested2PartySubIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoOrders.NoNested2PartyIDs.NoNested2PartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationOrdersNested2PartySubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst** PassAllocationAllocsDlvyInstPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationAllocsDlvyInstCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoMiscFees** PassAllocationAllocsMiscFeesPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoMiscFees** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoMiscFees** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationAllocsMiscFeesCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoNestedPartyIDs** PassAllocationAllocsNestedPartyIdsPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoNestedPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationAllocsNestedPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoClearingInstructions** PassAllocationAllocsClearingInstructionsPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoClearingInstructions** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoClearingInstructions** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationAllocsClearingInstructionsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// The method name leaves out NoAllocs, but the parameter type is
@@ -160,13 +135,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst.NoSettlPartyIDs** PassAllocationDlvyInstSettlPartyIdsPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst.NoSettlPartyIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst.NoSettlPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationDlvyInstSettlPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This group is three levels under NoAllocs. The count passed to the next method is for the
@@ -174,23 +147,19 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst.NoSettlPartyIDs.NoSettlPartySubIDs** PassAllocationDlvyInstSettlPartySubIdsPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst.NoSettlPartyIDs.NoSettlPartySubIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoDlvyInst.NoSettlPartyIDs.NoSettlPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationDlvyInstSettlPartySubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoAllocs.NoNestedPartyIDs.NoNestedPartySubIDs** PassAllocationNestedPartyIdsSubIdsPointer(FIX8.FIX44.AllocationInstruction.NoAllocs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs.NoNestedPartyIDs.NoNestedPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationNestedPartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This group hangs off the message-level NoPartyIDs, not off NoAllocs, even though the methods
@@ -198,43 +167,35 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoPartyIDs.NoPartySubIDs** PassAllocationPartyIdsSubIdsPointer(FIX8.FIX44.AllocationInstruction.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationPartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoLegs.NoLegSecurityAltID** PassAllocationLegSecurityAltIdPointer(FIX8.FIX44.AllocationInstruction.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationLegSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoUnderlyings.NoUnderlyingSecurityAltID** PassAllocationUnderlyingSecurityAltIdPointer(FIX8.FIX44.AllocationInstruction.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationUnderlyingSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.AllocationInstruction.NoUnderlyings.NoUnderlyingStips** PassAllocationUnderlyingStipsPointer(FIX8.FIX44.AllocationInstruction.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// AllocationInstructionAck has its own nested types, so its party sub-ID group is not
@@ -242,13 +203,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.AllocationInstructionAck.NoPartyIDs.NoPartySubIDs** PassAllocationAckPartyIdsSubIdsPointer(FIX8.FIX44.AllocationInstructionAck.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstructionAck.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassAllocationAckPartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// DontKnowTrade groups are distinct types from the same-named groups in the allocation
@@ -256,33 +215,27 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.DontKnowTrade.NoLegs.NoLegSecurityAltID** PassDontKnowTradeLegSecurityAltIdPointer(FIX8.FIX44.DontKnowTrade.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassDontKnowTradeLegSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.DontKnowTrade.NoUnderlyings.NoUnderlyingSecurityAltID** PassDontKnowTradeUnderlyingSecurityAltIdPointer(FIX8.FIX44.DontKnowTrade.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassDontKnowTradeUnderlyingSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.DontKnowTrade.NoUnderlyings.NoUnderlyingStips** PassDontKnowTradeUnderlyingStipsPointer(FIX8.FIX44.DontKnowTrade.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassDontKnowTradeUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// Under QuoteRequest every nested group sits inside NoRelatedSym. These types are therefore
@@ -290,73 +243,59 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoStipulations** PassQuoteRequestRelatedSymStipulationsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoStipulations** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoStipulations** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymStipulationsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoPartyIDs** PassQuoteRequestRelatedSymPartyIdsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoSecurityAltID** PassQuoteRequestRelatedSymSecurityAltIdPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs** PassQuoteRequestRelatedSymLegsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymLegsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings** PassQuoteRequestRelatedSymUnderlyingsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymUnderlyingsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoQuoteQualifiers** PassQuoteRequestRelatedSymQuoteQualifiersPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoQuoteQualifiers** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoQuoteQualifiers** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymQuoteQualifiersCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoEvents** PassQuoteRequestRelatedSymEventsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoEvents** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoEvents** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymEventsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This group is two levels under NoRelatedSym, so its count covers the sub-IDs of one party
@@ -364,43 +303,35 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoPartyIDs.NoPartySubIDs** PassQuoteRequestRelatedSymPartyIdsSubIdsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymPartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoNestedPartyIDs** PassQuoteRequestRelatedSymLegsNestedPartyIdsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoNestedPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymLegsNestedPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** PassQuoteRequestRelatedSymLegsSecurityAltIdPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymLegsSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoLegStipulations** PassQuoteRequestRelatedSymLegsStipulationsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoLegStipulations** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoLegStipulations** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymLegsStipulationsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This is four group levels deep: NoRelatedSym, NoLegs, NoNestedPartyIDs, NoNestedPartySubIDs.
@@ -409,103 +340,83 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** PassQuoteRequestRelatedSymLegsNestedPartySubIdsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymLegsNestedPartySubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** PassQuoteRequestRelatedSymUnderlyingsSecurityAltIdPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymUnderlyingsSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** PassQuoteRequestRelatedSymUnderlyingStipsPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteRequestRelatedSymUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoPartyIDs.NoPartySubIDs** PassQuotePartyIdsSubIdsPointer(FIX8.FIX44.Quote.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.Quote.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuotePartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoLegs.NoNestedPartyIDs** PassQuoteLegsNestedPartyIdsPointer(FIX8.FIX44.Quote.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.Quote.NoLegs.NoNestedPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteLegsNestedPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoLegs.NoLegSecurityAltID** PassQuoteLegsSecurityAltIdPointer(FIX8.FIX44.Quote.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.Quote.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteLegsSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoLegs.NoLegStipulations** PassQuoteLegsStipulationsPointer(FIX8.FIX44.Quote.NoLegs.NoLegStipulations** _Arg)
     {
-        FIX8.FIX44.Quote.NoLegs.NoLegStipulations** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteLegsStipulationsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** PassQuoteLegsNestedPartySubIdsPointer(FIX8.FIX44.Quote.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.Quote.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteLegsNestedPartySubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoUnderlyings.NoUnderlyingSecurityAltID** PassQuoteUnderlyingsSecurityAltIdPointer(FIX8.FIX44.Quote.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.Quote.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteUnderlyingsSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.Quote.NoUnderlyings.NoUnderlyingStips** PassQuoteUnderlyingStipsPointer(FIX8.FIX44.Quote.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.Quote.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassQuoteUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// In SettlementInstructions the delivery and party groups sit under NoSettlInst, while in
@@ -514,33 +425,27 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst** PassSettlementInstructionsSettlInstDlvyInstPointer(FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst** _Arg)
     {
-        FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassSettlementInstructionsSettlInstDlvyInstCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.SettlementInstructions.NoSettlInst.NoPartyIDs** PassSettlementInstructionsSettlInstPartyIdsPointer(FIX8.FIX44.SettlementInstructions.NoSettlInst.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.SettlementInstructions.NoSettlInst.NoPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassSettlementInstructionsSettlInstPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst.NoSettlPartyIDs** PassSettlementInstructionsDlvyInstSettlPartyIdsPointer(FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst.NoSettlPartyIDs** _Arg)
     {
-        FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst.NoSettlPartyIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassSettlementInstructionsDlvyInstSettlPartyIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This is the deepest group in the class: NoSettlInst, then NoDlvyInst, then NoSettlPartyIDs,
@@ -549,23 +454,19 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst.NoSettlPartyIDs.NoSettlPartySubIDs** PassSettlementInstructionsSettlPartySubIdsPointer(FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst.NoSettlPartyIDs.NoSettlPartySubIDs** _Arg)
     {
-        FIX8.FIX44.SettlementInstructions.NoSettlInst.NoDlvyInst.NoSettlPartyIDs.NoSettlPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassSettlementInstructionsSettlPartySubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.SettlementInstructions.NoSettlInst.NoPartyIDs.NoPartySubIDs** PassSettlementInstructionsPartyIdsSubIdsPointer(FIX8.FIX44.SettlementInstructions.NoSettlInst.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.SettlementInstructions.NoSettlInst.NoPartyIDs.NoPartySubIDs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassSettlementInstructionsPartyIdsSubIdsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// The name leaves out NoRelatedSym, but the parameter type places NoTradingSessions inside it.
@@ -574,83 +475,67 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoTradingSessions** PassMarketDataRequestTradingSessionsPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoTradingSessions** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoTradingSessions** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestTradingSessionsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoSecurityAltID** PassMarketDataRequestSecurityAltIdPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoLegs** PassMarketDataRequestLegsPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoLegs** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoLegs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestLegsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings** PassMarketDataRequestUnderlyingsPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestUnderlyingsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoEvents** PassMarketDataRequestEventsPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoEvents** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoEvents** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestEventsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** PassMarketDataRequestLegSecurityAltIdPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestLegSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** PassMarketDataRequestUnderlyingSecurityAltIdPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestUnderlyingSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** PassMarketDataRequestUnderlyingStipsPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataRequestUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// The snapshot groups hang off the message's own NoLegs and NoUnderlyings. Unlike the request
@@ -659,33 +544,27 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.MarketDataSnapshotFullRefresh.NoLegs.NoLegSecurityAltID** PassMarketDataSnapshotLegSecurityAltIdPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataSnapshotLegSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings.NoUnderlyingSecurityAltID** PassMarketDataSnapshotUnderlyingSecurityAltIdPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings.NoUnderlyingSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataSnapshotUnderlyingSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings.NoUnderlyingStips** PassMarketDataSnapshotUnderlyingStipsPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings.NoUnderlyingStips** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataSnapshotUnderlyingStipsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// In the incremental refresh these groups sit inside NoMDEntries, so each market data entry
@@ -693,43 +572,35 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoSecurityAltID** PassMarketDataIncrementalEntrySecurityAltIdPointer(FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataIncrementalEntrySecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoLegs** PassMarketDataIncrementalEntryLegsPointer(FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoLegs** _Arg)
     {
-        FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoLegs** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataIncrementalEntryLegsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoUnderlyings** PassMarketDataIncrementalEntryUnderlyingsPointer(FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoUnderlyings** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataIncrementalEntryUnderlyingsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoEvents** PassMarketDataIncrementalEntryEventsPointer(FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoEvents** _Arg)
     {
-        FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoEvents** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataIncrementalEntryEventsCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
     /// <summary>
     /// This group is three levels deep: NoMDEntries, then NoLegs, then NoLegSecurityAltID. The
@@ -737,12 +608,10 @@ internal partial class Module1
     /// </summary>
     internal unsafe static FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoLegs.NoLegSecurityAltID** PassMarketDataIncrementalEntryLegSecurityAltIdPointer(FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries.NoLegs.NoLegSecurityAltID** a = _Arg;
-        return a;
+        return _Arg;
     }
     internal unsafe static int* PassMarketDataIncrementalEntryLegSecurityAltIdCountPointer(int* _Arg)
     {
-        int* a = _Arg;
-        return a;
+        return _Arg;
     }
 }

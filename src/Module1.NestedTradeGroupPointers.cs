@@ -7,10 +7,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* NewOrderMultilegUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        // Assigning to value copies only the address, not the int. A write through the returned
+        // Only the address comes back, not the int. A write through the returned
         // pointer therefore lands in the caller's own storage.
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -21,8 +20,7 @@ internal partial class Module1
     {
         // The element type is nested under NewOrderMultileg.NoUnderlyings. A pointer to the
         // same-named group of another message will not convert here without an explicit cast.
-        FIX8.FIX44.NewOrderMultileg.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -32,8 +30,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* NewOrderMultilegUnderlyingStipsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -43,8 +40,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.NewOrderMultileg.NoUnderlyings.NoUnderlyingStips** NewOrderMultilegUnderlyingStipsPtr(FIX8.FIX44.NewOrderMultileg.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.NewOrderMultileg.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -53,8 +49,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* MultilegOrderCancelReplaceAllocNested3PartyIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -63,14 +58,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoAllocs.NoNested3PartyIDs** MultilegOrderCancelReplaceAllocNested3PartyIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoAllocs.NoNested3PartyIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoAllocs.NoNested3PartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceAllocNested3PartySubIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -79,8 +72,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoAllocs.NoNested3PartyIDs.NoNested3PartySubIDs** MultilegOrderCancelReplaceAllocNested3PartySubIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoAllocs.NoNested3PartyIDs.NoNested3PartySubIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoAllocs.NoNested3PartyIDs.NoNested3PartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -89,14 +81,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* MultilegOrderCancelReplacePartySubIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoPartyIDs.NoPartySubIDs** MultilegOrderCancelReplacePartySubIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -105,8 +95,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* MultilegOrderCancelReplaceLegNestedPartyIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -115,8 +104,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoNestedPartyIDs** MultilegOrderCancelReplaceLegNestedPartyIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoNestedPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -125,8 +113,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* MultilegOrderCancelReplaceLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -136,8 +123,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegSecurityAltID** MultilegOrderCancelReplaceLegSecurityAltIdPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -147,44 +133,37 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* MultilegOrderCancelReplaceLegAllocsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs** MultilegOrderCancelReplaceLegAllocsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceLegStipulationsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegStipulations** MultilegOrderCancelReplaceLegStipulationsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegStipulations** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegStipulations** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceLegNestedPartySubIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** MultilegOrderCancelReplaceLegNestedPartySubIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceLegAllocNested2PartyIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -193,14 +172,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs.NoNested2PartyIDs** MultilegOrderCancelReplaceLegAllocNested2PartyIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs.NoNested2PartyIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs.NoNested2PartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceLegAllocNested2PartySubIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -209,32 +186,27 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs.NoNested2PartyIDs.NoNested2PartySubIDs** MultilegOrderCancelReplaceLegAllocNested2PartySubIdsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs.NoNested2PartyIDs.NoNested2PartySubIDs** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoLegs.NoLegAllocs.NoNested2PartyIDs.NoNested2PartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoUnderlyings.NoUnderlyingSecurityAltID** MultilegOrderCancelReplaceUnderlyingSecurityAltIdPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* MultilegOrderCancelReplaceUnderlyingStipsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MultilegOrderCancelReplace.NoUnderlyings.NoUnderlyingStips** MultilegOrderCancelReplaceUnderlyingStipsPtr(FIX8.FIX44.MultilegOrderCancelReplace.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.MultilegOrderCancelReplace.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -243,56 +215,47 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* TradeCaptureReportRequestPartySubIdsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReportRequest.NoPartyIDs.NoPartySubIDs** TradeCaptureReportRequestPartySubIdsPtr(FIX8.FIX44.TradeCaptureReportRequest.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReportRequest.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportRequestLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReportRequest.NoLegs.NoLegSecurityAltID** TradeCaptureReportRequestLegSecurityAltIdPtr(FIX8.FIX44.TradeCaptureReportRequest.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReportRequest.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportRequestUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReportRequest.NoUnderlyings.NoUnderlyingSecurityAltID** TradeCaptureReportRequestUnderlyingSecurityAltIdPtr(FIX8.FIX44.TradeCaptureReportRequest.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReportRequest.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportRequestUnderlyingStipsCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReportRequest.NoUnderlyings.NoUnderlyingStips** TradeCaptureReportRequestUnderlyingStipsPtr(FIX8.FIX44.TradeCaptureReportRequest.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReportRequest.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideAllocCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -301,26 +264,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs** TradeCaptureReportSideAllocPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideMiscFeeCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoMiscFees** TradeCaptureReportSideMiscFeePtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoMiscFees** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoMiscFees** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideStipulationCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -329,50 +288,42 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoStipulations** TradeCaptureReportSideStipulationPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoStipulations** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoStipulations** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSidePartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoPartyIDs** TradeCaptureReportSidePartyIdPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideContAmtCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoContAmts** TradeCaptureReportSideContAmtPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoContAmts** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoContAmts** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideClearingInstructionCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoClearingInstructions** TradeCaptureReportSideClearingInstructionPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoClearingInstructions** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoClearingInstructions** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideAllocNested2PartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -382,14 +333,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs.NoNested2PartyIDs** TradeCaptureReportSideAllocNested2PartyIdPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs.NoNested2PartyIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs.NoNested2PartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSideAllocNested2PartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -398,80 +347,67 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs.NoNested2PartyIDs.NoNested2PartySubIDs** TradeCaptureReportSideAllocNested2PartySubIdPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs.NoNested2PartyIDs.NoNested2PartySubIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoAllocs.NoNested2PartyIDs.NoNested2PartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportSidePartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoSides.NoPartyIDs.NoPartySubIDs** TradeCaptureReportSidePartySubIdPtr(FIX8.FIX44.TradeCaptureReport.NoSides.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoSides.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportLegNestedPartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoLegs.NoNestedPartyIDs** TradeCaptureReportLegNestedPartyIdPtr(FIX8.FIX44.TradeCaptureReport.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoLegs.NoNestedPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoLegs.NoLegSecurityAltID** TradeCaptureReportLegSecurityAltIdPtr(FIX8.FIX44.TradeCaptureReport.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportLegStipulationCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoLegs.NoLegStipulations** TradeCaptureReportLegStipulationPtr(FIX8.FIX44.TradeCaptureReport.NoLegs.NoLegStipulations** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoLegs.NoLegStipulations** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportLegNestedPartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** TradeCaptureReportLegNestedPartySubIdPtr(FIX8.FIX44.TradeCaptureReport.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* TradeCaptureReportUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoUnderlyings.NoUnderlyingSecurityAltID** TradeCaptureReportUnderlyingSecurityAltIdPtr(FIX8.FIX44.TradeCaptureReport.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -480,32 +416,27 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* TradeCaptureReportUnderlyingStipCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.TradeCaptureReport.NoUnderlyings.NoUnderlyingStips** TradeCaptureReportUnderlyingStipPtr(FIX8.FIX44.TradeCaptureReport.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.TradeCaptureReport.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* OrderMassStatusRequestPartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassStatusRequest.NoPartyIDs.NoPartySubIDs** OrderMassStatusRequestPartySubIdPtr(FIX8.FIX44.OrderMassStatusRequest.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.OrderMassStatusRequest.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymStipulationCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -514,38 +445,32 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoStipulations** QuoteRequestRejectRelatedSymStipulationPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoStipulations** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoStipulations** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymPartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoPartyIDs** QuoteRequestRejectRelatedSymPartyIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoSecurityAltID** QuoteRequestRejectRelatedSymSecurityAltIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymLegCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -554,50 +479,42 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs** QuoteRequestRejectRelatedSymLegPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymUnderlyingCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings** QuoteRequestRejectRelatedSymUnderlyingPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymQuoteQualifierCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoQuoteQualifiers** QuoteRequestRejectRelatedSymQuoteQualifierPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoQuoteQualifiers** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoQuoteQualifiers** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymEventCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoEvents** QuoteRequestRejectRelatedSymEventPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoEvents** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoEvents** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymPartyIdPartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -607,50 +524,42 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoPartyIDs.NoPartySubIDs** QuoteRequestRejectRelatedSymPartyIdPartySubIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymLegNestedPartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoNestedPartyIDs** QuoteRequestRejectRelatedSymLegNestedPartyIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoNestedPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoLegSecurityAltID** QuoteRequestRejectRelatedSymLegSecurityAltIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymLegStipulationCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoLegStipulations** QuoteRequestRejectRelatedSymLegStipulationPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoLegStipulations** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoLegStipulations** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymLegNestedPartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -659,38 +568,32 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** QuoteRequestRejectRelatedSymLegNestedPartySubIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** QuoteRequestRejectRelatedSymUnderlyingSecurityAltIdPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteRequestRejectRelatedSymUnderlyingStipCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** QuoteRequestRejectRelatedSymUnderlyingStipPtr(FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.QuoteRequestReject.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -699,80 +602,67 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoSecurityAltID** RfqRequestRelatedSymSecurityAltIdPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymLegCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoLegs** RfqRequestRelatedSymLegPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoLegs** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoLegs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymUnderlyingCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings** RfqRequestRelatedSymUnderlyingPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymEventCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoEvents** RfqRequestRelatedSymEventPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoEvents** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoEvents** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** RfqRequestRelatedSymLegSecurityAltIdPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** RfqRequestRelatedSymUnderlyingSecurityAltIdPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* RfqRequestRelatedSymUnderlyingStipCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** RfqRequestRelatedSymUnderlyingStipPtr(FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.RFQRequest.NoRelatedSym.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     /// <summary>
@@ -781,121 +671,101 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int* QuoteStatusReportPartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoPartyIDs.NoPartySubIDs** QuoteStatusReportPartySubIdPtr(FIX8.FIX44.QuoteStatusReport.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteStatusReportLegNestedPartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoLegs.NoNestedPartyIDs** QuoteStatusReportLegNestedPartyIdPtr(FIX8.FIX44.QuoteStatusReport.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoLegs.NoNestedPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteStatusReportLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoLegs.NoLegSecurityAltID** QuoteStatusReportLegSecurityAltIdPtr(FIX8.FIX44.QuoteStatusReport.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteStatusReportLegStipulationCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoLegs.NoLegStipulations** QuoteStatusReportLegStipulationPtr(FIX8.FIX44.QuoteStatusReport.NoLegs.NoLegStipulations** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoLegs.NoLegStipulations** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteStatusReportLegNestedPartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** QuoteStatusReportLegNestedPartySubIdPtr(FIX8.FIX44.QuoteStatusReport.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoLegs.NoNestedPartyIDs.NoNestedPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteStatusReportUnderlyingSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoUnderlyings.NoUnderlyingSecurityAltID** QuoteStatusReportUnderlyingSecurityAltIdPtr(FIX8.FIX44.QuoteStatusReport.NoUnderlyings.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoUnderlyings.NoUnderlyingSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteStatusReportUnderlyingStipCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusReport.NoUnderlyings.NoUnderlyingStips** QuoteStatusReportUnderlyingStipPtr(FIX8.FIX44.QuoteStatusReport.NoUnderlyings.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.QuoteStatusReport.NoUnderlyings.NoUnderlyingStips** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteResponsePartySubIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteResponse.NoPartyIDs.NoPartySubIDs** QuoteResponsePartySubIdPtr(FIX8.FIX44.QuoteResponse.NoPartyIDs.NoPartySubIDs** _Arg)
     {
-        FIX8.FIX44.QuoteResponse.NoPartyIDs.NoPartySubIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteResponseLegNestedPartyIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteResponse.NoLegs.NoNestedPartyIDs** QuoteResponseLegNestedPartyIdPtr(FIX8.FIX44.QuoteResponse.NoLegs.NoNestedPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteResponse.NoLegs.NoNestedPartyIDs** value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe int* QuoteResponseLegSecurityAltIdCount(int* _Arg)
     {
-        int* value = _Arg;
-        return value;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteResponse.NoLegs.NoLegSecurityAltID** QuoteResponseLegSecurityAltIdPtr(FIX8.FIX44.QuoteResponse.NoLegs.NoLegSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteResponse.NoLegs.NoLegSecurityAltID** value = _Arg;
-        return value;
+        return _Arg;
     }
 }

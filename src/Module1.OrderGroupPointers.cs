@@ -10,10 +10,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.Email.NoUnderlyings** ReturnEmailUnderlyingsPointer(FIX8.FIX44.Email.NoUnderlyings** _Arg)
     {
-        // This copies only the address. A write through *r lands in the same slot the caller's
-        // pointer refers to.
-        FIX8.FIX44.Email.NoUnderlyings** r = _Arg;
-        return r;
+        // Only the address comes back. A write through the result lands in the same slot the
+        // caller's pointer refers to.
+        return _Arg;
     }
 
     /// <summary>
@@ -23,44 +22,37 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoAllocs** ReturnNewOrderSingleAllocsPointer(FIX8.FIX44.NewOrderSingle.NoAllocs** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoAllocs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoStipulations** ReturnNewOrderSingleStipulationsPointer(FIX8.FIX44.NewOrderSingle.NoStipulations** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoStipulations** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoTradingSessions** ReturnNewOrderSingleTradingSessionsPointer(FIX8.FIX44.NewOrderSingle.NoTradingSessions** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoTradingSessions** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoPartyIDs** ReturnNewOrderSinglePartyIDsPointer(FIX8.FIX44.NewOrderSingle.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoSecurityAltID** ReturnNewOrderSingleSecurityAltIDPointer(FIX8.FIX44.NewOrderSingle.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoUnderlyings** ReturnNewOrderSingleUnderlyingsPointer(FIX8.FIX44.NewOrderSingle.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.NewOrderSingle.NoEvents** ReturnNewOrderSingleEventsPointer(FIX8.FIX44.NewOrderSingle.NoEvents** _Arg)
     {
-        FIX8.FIX44.NewOrderSingle.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -69,92 +61,77 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.NewOrderList.NoOrders** ReturnNewOrderListOrdersPointer(FIX8.FIX44.NewOrderList.NoOrders** _Arg)
     {
-        FIX8.FIX44.NewOrderList.NoOrders** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelRequest.NoPartyIDs** ReturnOrderCancelRequestPartyIDsPointer(FIX8.FIX44.OrderCancelRequest.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.OrderCancelRequest.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelRequest.NoSecurityAltID** ReturnOrderCancelRequestSecurityAltIDPointer(FIX8.FIX44.OrderCancelRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderCancelRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelRequest.NoUnderlyings** ReturnOrderCancelRequestUnderlyingsPointer(FIX8.FIX44.OrderCancelRequest.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.OrderCancelRequest.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelRequest.NoEvents** ReturnOrderCancelRequestEventsPointer(FIX8.FIX44.OrderCancelRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.OrderCancelRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelReplaceRequest.NoAllocs** ReturnOrderCancelReplaceRequestAllocsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoAllocs** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoAllocs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelReplaceRequest.NoTradingSessions** ReturnOrderCancelReplaceRequestTradingSessionsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoTradingSessions** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoTradingSessions** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelReplaceRequest.NoPartyIDs** ReturnOrderCancelReplaceRequestPartyIDsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelReplaceRequest.NoSecurityAltID** ReturnOrderCancelReplaceRequestSecurityAltIDPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings** ReturnOrderCancelReplaceRequestUnderlyingsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderCancelReplaceRequest.NoEvents** ReturnOrderCancelReplaceRequestEventsPointer(FIX8.FIX44.OrderCancelReplaceRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.OrderCancelReplaceRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderStatusRequest.NoPartyIDs** ReturnOrderStatusRequestPartyIDsPointer(FIX8.FIX44.OrderStatusRequest.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderStatusRequest.NoSecurityAltID** ReturnOrderStatusRequestSecurityAltIDPointer(FIX8.FIX44.OrderStatusRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderStatusRequest.NoUnderlyings** ReturnOrderStatusRequestUnderlyingsPointer(FIX8.FIX44.OrderStatusRequest.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderStatusRequest.NoEvents** ReturnOrderStatusRequestEventsPointer(FIX8.FIX44.OrderStatusRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.OrderStatusRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -163,140 +140,117 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoOrders** ReturnAllocationInstructionOrdersPointer(FIX8.FIX44.AllocationInstruction.NoOrders** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoOrders** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoAllocs** ReturnAllocationInstructionAllocsPointer(FIX8.FIX44.AllocationInstruction.NoAllocs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoAllocs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoExecs** ReturnAllocationInstructionExecsPointer(FIX8.FIX44.AllocationInstruction.NoExecs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoExecs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoStipulations** ReturnAllocationInstructionStipulationsPointer(FIX8.FIX44.AllocationInstruction.NoStipulations** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoStipulations** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoPartyIDs** ReturnAllocationInstructionPartyIDsPointer(FIX8.FIX44.AllocationInstruction.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoSecurityAltID** ReturnAllocationInstructionSecurityAltIDPointer(FIX8.FIX44.AllocationInstruction.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoLegs** ReturnAllocationInstructionLegsPointer(FIX8.FIX44.AllocationInstruction.NoLegs** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoUnderlyings** ReturnAllocationInstructionUnderlyingsPointer(FIX8.FIX44.AllocationInstruction.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoEvents** ReturnAllocationInstructionEventsPointer(FIX8.FIX44.AllocationInstruction.NoEvents** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstruction.NoInstrAttrib** ReturnAllocationInstructionInstrAttribPointer(FIX8.FIX44.AllocationInstruction.NoInstrAttrib** _Arg)
     {
-        FIX8.FIX44.AllocationInstruction.NoInstrAttrib** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.ListStatus.NoOrders** ReturnListStatusOrdersPointer(FIX8.FIX44.ListStatus.NoOrders** _Arg)
     {
-        FIX8.FIX44.ListStatus.NoOrders** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstructionAck.NoAllocs** ReturnAllocationInstructionAckAllocsPointer(FIX8.FIX44.AllocationInstructionAck.NoAllocs** _Arg)
     {
-        FIX8.FIX44.AllocationInstructionAck.NoAllocs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.AllocationInstructionAck.NoPartyIDs** ReturnAllocationInstructionAckPartyIDsPointer(FIX8.FIX44.AllocationInstructionAck.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.AllocationInstructionAck.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.DontKnowTrade.NoSecurityAltID** ReturnDontKnowTradeSecurityAltIDPointer(FIX8.FIX44.DontKnowTrade.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.DontKnowTrade.NoLegs** ReturnDontKnowTradeLegsPointer(FIX8.FIX44.DontKnowTrade.NoLegs** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.DontKnowTrade.NoUnderlyings** ReturnDontKnowTradeUnderlyingsPointer(FIX8.FIX44.DontKnowTrade.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.DontKnowTrade.NoEvents** ReturnDontKnowTradeEventsPointer(FIX8.FIX44.DontKnowTrade.NoEvents** _Arg)
     {
-        FIX8.FIX44.DontKnowTrade.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteRequest.NoRelatedSym** ReturnQuoteRequestRelatedSymPointer(FIX8.FIX44.QuoteRequest.NoRelatedSym** _Arg)
     {
-        FIX8.FIX44.QuoteRequest.NoRelatedSym** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.Quote.NoStipulations** ReturnQuoteStipulationsPointer(FIX8.FIX44.Quote.NoStipulations** _Arg)
     {
-        FIX8.FIX44.Quote.NoStipulations** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.Quote.NoPartyIDs** ReturnQuotePartyIDsPointer(FIX8.FIX44.Quote.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.Quote.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.Quote.NoSecurityAltID** ReturnQuoteSecurityAltIDPointer(FIX8.FIX44.Quote.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.Quote.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.Quote.NoLegs** ReturnQuoteLegsPointer(FIX8.FIX44.Quote.NoLegs** _Arg)
     {
-        FIX8.FIX44.Quote.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.Quote.NoUnderlyings** ReturnQuoteUnderlyingsPointer(FIX8.FIX44.Quote.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.Quote.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -305,14 +259,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.Quote.NoQuoteQualifiers** ReturnQuoteQualifiersPointer(FIX8.FIX44.Quote.NoQuoteQualifiers** _Arg)
     {
-        FIX8.FIX44.Quote.NoQuoteQualifiers** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.Quote.NoEvents** ReturnQuoteEventsPointer(FIX8.FIX44.Quote.NoEvents** _Arg)
     {
-        FIX8.FIX44.Quote.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -321,314 +273,262 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.SettlementInstructions.NoSettlInst** ReturnSettlementInstructionsEntriesPointer(FIX8.FIX44.SettlementInstructions.NoSettlInst** _Arg)
     {
-        FIX8.FIX44.SettlementInstructions.NoSettlInst** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataRequest.NoRelatedSym** ReturnMarketDataRequestRelatedSymPointer(FIX8.FIX44.MarketDataRequest.NoRelatedSym** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoRelatedSym** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataRequest.NoMDEntryTypes** ReturnMarketDataRequestEntryTypesPointer(FIX8.FIX44.MarketDataRequest.NoMDEntryTypes** _Arg)
     {
-        FIX8.FIX44.MarketDataRequest.NoMDEntryTypes** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataSnapshotFullRefresh.NoMDEntries** ReturnMarketDataSnapshotEntriesPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoMDEntries** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoMDEntries** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataSnapshotFullRefresh.NoSecurityAltID** ReturnMarketDataSnapshotSecurityAltIDPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataSnapshotFullRefresh.NoLegs** ReturnMarketDataSnapshotLegsPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoLegs** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings** ReturnMarketDataSnapshotUnderlyingsPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataSnapshotFullRefresh.NoEvents** ReturnMarketDataSnapshotEventsPointer(FIX8.FIX44.MarketDataSnapshotFullRefresh.NoEvents** _Arg)
     {
-        FIX8.FIX44.MarketDataSnapshotFullRefresh.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries** ReturnMarketDataIncrementalEntriesPointer(FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries** _Arg)
     {
-        FIX8.FIX44.MarketDataIncrementalRefresh.NoMDEntries** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MarketDataRequestReject.NoAltMDSource** ReturnMarketDataRequestRejectAltSourcePointer(FIX8.FIX44.MarketDataRequestReject.NoAltMDSource** _Arg)
     {
-        FIX8.FIX44.MarketDataRequestReject.NoAltMDSource** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteCancel.NoQuoteEntries** ReturnQuoteCancelEntriesPointer(FIX8.FIX44.QuoteCancel.NoQuoteEntries** _Arg)
     {
-        FIX8.FIX44.QuoteCancel.NoQuoteEntries** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteCancel.NoPartyIDs** ReturnQuoteCancelPartyIDsPointer(FIX8.FIX44.QuoteCancel.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteCancel.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusRequest.NoPartyIDs** ReturnQuoteStatusRequestPartyIDsPointer(FIX8.FIX44.QuoteStatusRequest.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.QuoteStatusRequest.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusRequest.NoSecurityAltID** ReturnQuoteStatusRequestSecurityAltIDPointer(FIX8.FIX44.QuoteStatusRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.QuoteStatusRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusRequest.NoLegs** ReturnQuoteStatusRequestLegsPointer(FIX8.FIX44.QuoteStatusRequest.NoLegs** _Arg)
     {
-        FIX8.FIX44.QuoteStatusRequest.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusRequest.NoUnderlyings** ReturnQuoteStatusRequestUnderlyingsPointer(FIX8.FIX44.QuoteStatusRequest.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.QuoteStatusRequest.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.QuoteStatusRequest.NoEvents** ReturnQuoteStatusRequestEventsPointer(FIX8.FIX44.QuoteStatusRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.QuoteStatusRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MassQuoteAcknowledgement.NoQuoteSets** ReturnMassQuoteAcknowledgementQuoteSetsPointer(FIX8.FIX44.MassQuoteAcknowledgement.NoQuoteSets** _Arg)
     {
-        FIX8.FIX44.MassQuoteAcknowledgement.NoQuoteSets** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MassQuoteAcknowledgement.NoPartyIDs** ReturnMassQuoteAcknowledgementPartyIDsPointer(FIX8.FIX44.MassQuoteAcknowledgement.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.MassQuoteAcknowledgement.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinitionRequest.NoSecurityAltID** ReturnSecurityDefinitionRequestSecurityAltIDPointer(FIX8.FIX44.SecurityDefinitionRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.SecurityDefinitionRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinitionRequest.NoLegs** ReturnSecurityDefinitionRequestLegsPointer(FIX8.FIX44.SecurityDefinitionRequest.NoLegs** _Arg)
     {
-        FIX8.FIX44.SecurityDefinitionRequest.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinitionRequest.NoUnderlyings** ReturnSecurityDefinitionRequestUnderlyingsPointer(FIX8.FIX44.SecurityDefinitionRequest.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.SecurityDefinitionRequest.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinitionRequest.NoEvents** ReturnSecurityDefinitionRequestEventsPointer(FIX8.FIX44.SecurityDefinitionRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.SecurityDefinitionRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinitionRequest.NoInstrAttrib** ReturnSecurityDefinitionRequestInstrAttribPointer(FIX8.FIX44.SecurityDefinitionRequest.NoInstrAttrib** _Arg)
     {
-        FIX8.FIX44.SecurityDefinitionRequest.NoInstrAttrib** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinition.NoSecurityAltID** ReturnSecurityDefinitionSecurityAltIDPointer(FIX8.FIX44.SecurityDefinition.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.SecurityDefinition.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinition.NoLegs** ReturnSecurityDefinitionLegsPointer(FIX8.FIX44.SecurityDefinition.NoLegs** _Arg)
     {
-        FIX8.FIX44.SecurityDefinition.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinition.NoUnderlyings** ReturnSecurityDefinitionUnderlyingsPointer(FIX8.FIX44.SecurityDefinition.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.SecurityDefinition.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinition.NoEvents** ReturnSecurityDefinitionEventsPointer(FIX8.FIX44.SecurityDefinition.NoEvents** _Arg)
     {
-        FIX8.FIX44.SecurityDefinition.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityDefinition.NoInstrAttrib** ReturnSecurityDefinitionInstrAttribPointer(FIX8.FIX44.SecurityDefinition.NoInstrAttrib** _Arg)
     {
-        FIX8.FIX44.SecurityDefinition.NoInstrAttrib** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatusRequest.NoSecurityAltID** ReturnSecurityStatusRequestSecurityAltIDPointer(FIX8.FIX44.SecurityStatusRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.SecurityStatusRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatusRequest.NoLegs** ReturnSecurityStatusRequestLegsPointer(FIX8.FIX44.SecurityStatusRequest.NoLegs** _Arg)
     {
-        FIX8.FIX44.SecurityStatusRequest.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatusRequest.NoUnderlyings** ReturnSecurityStatusRequestUnderlyingsPointer(FIX8.FIX44.SecurityStatusRequest.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.SecurityStatusRequest.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatusRequest.NoEvents** ReturnSecurityStatusRequestEventsPointer(FIX8.FIX44.SecurityStatusRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.SecurityStatusRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatusRequest.NoInstrAttrib** ReturnSecurityStatusRequestInstrAttribPointer(FIX8.FIX44.SecurityStatusRequest.NoInstrAttrib** _Arg)
     {
-        FIX8.FIX44.SecurityStatusRequest.NoInstrAttrib** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatus.NoSecurityAltID** ReturnSecurityStatusSecurityAltIDPointer(FIX8.FIX44.SecurityStatus.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.SecurityStatus.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatus.NoLegs** ReturnSecurityStatusLegsPointer(FIX8.FIX44.SecurityStatus.NoLegs** _Arg)
     {
-        FIX8.FIX44.SecurityStatus.NoLegs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatus.NoUnderlyings** ReturnSecurityStatusUnderlyingsPointer(FIX8.FIX44.SecurityStatus.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.SecurityStatus.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatus.NoEvents** ReturnSecurityStatusEventsPointer(FIX8.FIX44.SecurityStatus.NoEvents** _Arg)
     {
-        FIX8.FIX44.SecurityStatus.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.SecurityStatus.NoInstrAttrib** ReturnSecurityStatusInstrAttribPointer(FIX8.FIX44.SecurityStatus.NoInstrAttrib** _Arg)
     {
-        FIX8.FIX44.SecurityStatus.NoInstrAttrib** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MassQuote.NoQuoteSets** ReturnMassQuoteQuoteSetsPointer(FIX8.FIX44.MassQuote.NoQuoteSets** _Arg)
     {
-        FIX8.FIX44.MassQuote.NoQuoteSets** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.MassQuote.NoPartyIDs** ReturnMassQuotePartyIDsPointer(FIX8.FIX44.MassQuote.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.MassQuote.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.BidRequest.NoBidDescriptors** ReturnBidRequestDescriptorsPointer(FIX8.FIX44.BidRequest.NoBidDescriptors** _Arg)
     {
-        FIX8.FIX44.BidRequest.NoBidDescriptors** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.BidRequest.NoBidComponents** ReturnBidRequestComponentsPointer(FIX8.FIX44.BidRequest.NoBidComponents** _Arg)
     {
-        FIX8.FIX44.BidRequest.NoBidComponents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.BidResponse.NoBidComponents** ReturnBidResponseComponentsPointer(FIX8.FIX44.BidResponse.NoBidComponents** _Arg)
     {
-        FIX8.FIX44.BidResponse.NoBidComponents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.ListStrikePrice.NoStrikes** ReturnListStrikePriceStrikesPointer(FIX8.FIX44.ListStrikePrice.NoStrikes** _Arg)
     {
-        FIX8.FIX44.ListStrikePrice.NoStrikes** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.ListStrikePrice.NoUnderlyings** ReturnListStrikePriceUnderlyingsPointer(FIX8.FIX44.ListStrikePrice.NoUnderlyings** _Arg)
     {
-        FIX8.FIX44.ListStrikePrice.NoUnderlyings** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RegistrationInstructions.NoPartyIDs** ReturnRegistrationInstructionsPartyIDsPointer(FIX8.FIX44.RegistrationInstructions.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.RegistrationInstructions.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RegistrationInstructions.NoRegistDtls** ReturnRegistrationInstructionsRegistDtlsPointer(FIX8.FIX44.RegistrationInstructions.NoRegistDtls** _Arg)
     {
-        FIX8.FIX44.RegistrationInstructions.NoRegistDtls** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RegistrationInstructions.NoDistribInsts** ReturnRegistrationInstructionsDistribInstsPointer(FIX8.FIX44.RegistrationInstructions.NoDistribInsts** _Arg)
     {
-        FIX8.FIX44.RegistrationInstructions.NoDistribInsts** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.RegistrationInstructionsResponse.NoPartyIDs** ReturnRegistrationInstructionsResponsePartyIDsPointer(FIX8.FIX44.RegistrationInstructionsResponse.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.RegistrationInstructionsResponse.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelRequest.NoPartyIDs** ReturnOrderMassCancelRequestPartyIDsPointer(FIX8.FIX44.OrderMassCancelRequest.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelRequest.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelRequest.NoSecurityAltID** ReturnOrderMassCancelRequestSecurityAltIDPointer(FIX8.FIX44.OrderMassCancelRequest.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelRequest.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -637,32 +537,27 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.OrderMassCancelRequest.NoUnderlyingSecurityAltID** ReturnOrderMassCancelRequestUnderlyingSecurityAltIDPointer(FIX8.FIX44.OrderMassCancelRequest.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelRequest.NoUnderlyingSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelRequest.NoEvents** ReturnOrderMassCancelRequestEventsPointer(FIX8.FIX44.OrderMassCancelRequest.NoEvents** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelRequest.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelRequest.NoUnderlyingStips** ReturnOrderMassCancelRequestUnderlyingStipsPointer(FIX8.FIX44.OrderMassCancelRequest.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelRequest.NoUnderlyingStips** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelReport.NoPartyIDs** ReturnOrderMassCancelReportPartyIDsPointer(FIX8.FIX44.OrderMassCancelReport.NoPartyIDs** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelReport.NoPartyIDs** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelReport.NoSecurityAltID** ReturnOrderMassCancelReportSecurityAltIDPointer(FIX8.FIX44.OrderMassCancelReport.NoSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelReport.NoSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -671,26 +566,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.OrderMassCancelReport.NoUnderlyingSecurityAltID** ReturnOrderMassCancelReportUnderlyingSecurityAltIDPointer(FIX8.FIX44.OrderMassCancelReport.NoUnderlyingSecurityAltID** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelReport.NoUnderlyingSecurityAltID** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelReport.NoAffectedOrders** ReturnOrderMassCancelReportAffectedOrdersPointer(FIX8.FIX44.OrderMassCancelReport.NoAffectedOrders** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelReport.NoAffectedOrders** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelReport.NoEvents** ReturnOrderMassCancelReportEventsPointer(FIX8.FIX44.OrderMassCancelReport.NoEvents** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelReport.NoEvents** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     internal static unsafe FIX8.FIX44.OrderMassCancelReport.NoUnderlyingStips** ReturnOrderMassCancelReportUnderlyingStipsPointer(FIX8.FIX44.OrderMassCancelReport.NoUnderlyingStips** _Arg)
     {
-        FIX8.FIX44.OrderMassCancelReport.NoUnderlyingStips** r = _Arg;
-        return r;
+        return _Arg;
     }
 
     /// <summary>
@@ -699,7 +590,6 @@ internal partial class Module1
     /// </summary>
     internal static unsafe FIX8.FIX44.NewOrderCross.NoStipulations** ReturnNewOrderCrossStipulationsPointer(FIX8.FIX44.NewOrderCross.NoStipulations** _Arg)
     {
-        FIX8.FIX44.NewOrderCross.NoStipulations** r = _Arg;
-        return r;
+        return _Arg;
     }
 }
