@@ -15,7 +15,7 @@ internal static unsafe class Program
         {
             std.error_condition condition;
             Module1.MakeSystemErrorCondition(null, &condition, errno);
-            string category = condition._Mycat == Module1.bqwj() ? "generic" : "system";
+            string category = condition._Mycat == Module1.GetGenericCategory() ? "generic" : "system";
             Console.WriteLine($"MakeSystemErrorCondition({errno}) = {condition._Myval}, {category} category");
         }
 
@@ -45,7 +45,7 @@ internal static unsafe class Program
         Module1.ResizeBuffer(&text, (ulong)value.Length);
         for (int i = 0; i < value.Length; i++)
         {
-            Module1.bxks(&text)[i] = (sbyte)value[i];
+            Module1.GetCString(&text)[i] = (sbyte)value[i];
         }
         return text;
     }

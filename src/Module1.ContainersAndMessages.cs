@@ -176,19 +176,19 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DisposeRouter(caltatra_router_client* client) {
-        // The client is reinterpreted as the router, and ctbh is called on it directly.
-        ctbh((FIX8.FIX44.caltatra44_Router*)client);
+        // The client is reinterpreted as the router, and DestroyRouter is called on it directly.
+        DestroyRouter((FIX8.FIX44.caltatra44_Router*)client);
     }
 
     internal static void ResizeBuffer(std.jv* text, ulong newSize) {
         // Any characters added when the string grows are filled with zero.
-        ctbz(text, newSize, (sbyte)0);
+        ResizeString(text, newSize, (sbyte)0);
     }
 
     internal static int StoreInt(tbb.@internal.sw* atomic, int rhs) {
         // The returned value is rhs as passed in, not a value read back from the atomic after the
         // store.
-        StoreInt32(ctle((int*)atomic), ctlf(rhs));
+        StoreInt32(IntStoreAddress((int*)atomic), IntToBits(rhs));
         return rhs;
     }
 
@@ -222,7 +222,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.vp* GetIteratorTarget(std.pl* iterator) {
-        return PassThroughValue(ctfm(iterator));
+        return PassThroughValue(GetPlIteratorPosition(iterator));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -232,8 +232,8 @@ internal unsafe partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool GetFlag(tbb.@internal.vu* flag) {
-        // The flag is read as a single signed byte, and ctln turns that byte back into a bool.
-        return ctln(LoadSByte(ctlm((bool*)flag)));
+        // The flag is read as a single signed byte, and FlagFromBits turns that byte back into a bool.
+        return FlagFromBits(LoadSByte(FlagLoadAddress((bool*)flag)));
     }
 
     internal static int GetCancelStatus(FIX8.wb* source, FIX8.dthread_cancellation_token* cancellation_token) {
@@ -245,7 +245,7 @@ internal unsafe partial class Module1 {
     internal static bool TryPush(tbb.wc* queue, std.jv* source) {
         // The queue receives the address of source, not a copy of the string. source must stay
         // valid for the whole call.
-        return ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
+        return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
     }
 
     internal static int GetWaitResult(FIX8.wg* token, FIX8.dthread_cancellation_token* cancellation_token) {
@@ -254,10 +254,10 @@ internal unsafe partial class Module1 {
     }
 
     internal static void AllocateSlot(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src) {
-        // Constructs an 8-byte pointer slot in place, at the address ctfy picks for this index in
+        // Constructs an 8-byte pointer slot in place, at the address GetQueueSlot picks for this index in
         // the page. It then copies the Message pointer out of src. Only the pointer is copied,
         // never the Message itself.
-        FIX8.Message** slot = (FIX8.Message**)@new(8ul, (void*)ctfy(queue, dst, index));
+        FIX8.Message** slot = (FIX8.Message**)@new(8ul, (void*)GetQueueSlot(queue, dst, index));
         // Placement into a null slot is skipped, so nothing is written.
         if (slot != null) {
             *slot = *(FIX8.Message**)src;
@@ -268,11 +268,11 @@ internal unsafe partial class Module1 {
     internal static bool TryPushMessage(tbb.wh* queue, FIX8.Message** source) {
         // Here the item is the Message pointer stored at source, which AllocateSlot copies into
         // the queue page.
-        return ctwm((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
+        return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
     }
 
     internal static void ClearMutexHolder(FIX8.wj* holder) {
-        ctge(holder);
+        ReleaseScopedLock(holder);
     }
 
     internal static FIX8.wk* SetMessage(FIX8.wk* holder, FIX8.Message* message) {
@@ -285,18 +285,18 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.pz* GetFirstNode(std.px* iterator) {
-        return PassThroughIterator(ctgq(iterator));
+        return PassThroughIterator(GetPxIteratorValue(iterator));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsNotEqual(std.px* left, std.px* right) {
-        // This is true exactly when ctgr reports the two iterators as not matching.
-        return !ctgr(left, right);
+        // This is true exactly when PxIteratorsEqual reports the two iterators as not matching.
+        return !PxIteratorsEqual(left, right);
     }
 
     internal static msclr.interop.details.ezm* AllocateBuffer(msclr.interop.details.ezm* holder, ulong size) {
         // The holder takes the new buffer. Any buffer it held before is not freed here.
-        sbyte* buffer = (sbyte*)ctvr(size);
+        sbyte* buffer = (sbyte*)AllocateMarshalBuffer(size);
         *(sbyte**)holder = buffer;
         return holder;
     }
@@ -304,7 +304,7 @@ internal unsafe partial class Module1 {
     internal static void FreeBuffer(msclr.interop.details.ezm* holder) {
         // Frees whatever pointer the holder currently has. After ReleaseBuffer that pointer is
         // null.
-        ctvl(*(sbyte**)holder);
+        FreeMarshalBuffer(*(sbyte**)holder);
     }
 
     internal static sbyte* GetBuffer(msclr.interop.details.ezm* holder) {
@@ -340,11 +340,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ClearNodes(std.xm* container) {
-        ctgl((std.zw*)container);
+        ClearTree((std.zw*)container);
     }
 
     internal static std.jv* AssignString(std.jv* target, std.jv* right) {
-        return bxoz(target, right, 0ul, oxr);
+        return AssignSubstring(target, right, 0ul, npos);
     }
 
     internal static std.yi* PassThroughNodeBase(std.yi* node) {
@@ -352,7 +352,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.ko* InsertNode(std.ko* iterator, std.yh* node, std.yn* list) {
-        bqxo((std.kq*)iterator, node, list);
+        ConstructStringRangeIterator((std.kq*)iterator, node, list);
         return iterator;
     }
 
@@ -363,32 +363,32 @@ internal unsafe partial class Module1 {
 
     internal static sbyte* AllocateMemory(tbb.yq* allocator, ulong count, void* hint) {
         // The request is count units of size 1, so count is a byte count.
-        return (sbyte*)ctww(count, 1ul, hint);
+        return (sbyte*)AllocateCacheAligned(count, 1ul, hint);
     }
 
     internal static void DeallocateMemory(tbb.yq* allocator, sbyte* pointer, ulong count) {
         // count is not read; the whole block is released from its pointer alone.
-        ctwv((void*)pointer);
+        FreeCacheAligned((void*)pointer);
     }
 
     internal static void ReserveCapacity(std.vi* vector, ulong count) {
-        // The reserve only happens when cthk(vector) is below count. The new size asked of
-        // CalculateGrowth is the current ctci(vector) plus count. ctho runs first, whenever fewer
-        // than count elements fit within cthl(vector).
-        if (cthk(vector) < count) {
-            if (cthl(vector) - ctci(vector) < count) {
-                ctho(vector);
+        // The reserve only happens when VectorUnusedCapacity(vector) is below count. The new size asked of
+        // CalculateGrowth is the current VectorSize(vector) plus count. ThrowVectorTooLong runs first, whenever fewer
+        // than count elements fit within VectorMaxSize(vector).
+        if (VectorUnusedCapacity(vector) < count) {
+            if (VectorMaxSize(vector) - VectorSize(vector) < count) {
+                ThrowVectorTooLong(vector);
             }
             // The total passed to CalculateGrowth is the current size plus the extra count, not
             // count alone.
-            cthn(vector, CalculateGrowth(vector, ctci(vector) + count));
+            ReallocateVector(vector, CalculateGrowth(vector, VectorSize(vector) + count));
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool AssignFlag(tbb.@internal.vu* flag, [MarshalAs(UnmanagedType.U1)] bool rhs) {
         // Like StoreInt, this returns the requested value rather than one reloaded from the flag.
-        StoreSByte(ctlu((bool*)flag), ctlv(rhs));
+        StoreSByte(FlagStoreAddress((bool*)flag), FlagToBits(rhs));
         return rhs;
     }
 
@@ -405,9 +405,9 @@ internal unsafe partial class Module1 {
     }
 
     internal static void HoldMutex(FIX8.wj* holder, tbb.spin_mutex* mutex) {
-        // crmr is called on the mutex before it is recorded in the holder. ClearMutexHolder later
+        // AcquireSpinMutex is called on the mutex before it is recorded in the holder. ClearMutexHolder later
         // works from that recorded pointer.
-        crmr(mutex);
+        AcquireSpinMutex(mutex);
         *(tbb.spin_mutex**)holder = mutex;
     }
 
@@ -417,7 +417,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.jv* GetNodeValue(std.wn* container, std.zv* node) {
-        return GetNodeKey(container, ctia(node));
+        return GetNodeKey(container, GetTreeNodeValue(node));
     }
 
     internal static std.ig* PassThroughPointer(std.xd* container, std.ig* pointer) {
@@ -434,7 +434,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.px* InsertRange(std.px* iterator, std.zv* node, std.aac* list) {
-        bxov((std.qb*)iterator, node, list);
+        ConstructVectorIterator((std.qb*)iterator, node, list);
         return iterator;
     }
 
@@ -475,21 +475,21 @@ internal unsafe partial class Module1 {
 
     internal static void ClearListBase(std.aac* list) {
         // The list clears through its iterator-tracking base, std._Container_base12.
-        ctud((std._Container_base12*)list);
+        OrphanAllIterators((std._Container_base12*)list);
     }
 
     internal static void ClearSetBase(std.aau* set) {
         // The set takes the same base path as ClearListBase.
-        ctud((std._Container_base12*)set);
+        OrphanAllIterators((std._Container_base12*)set);
     }
 
     internal static std.ezd* CopyFrom(std.ezd* target, std.ezd* source) {
-        cthf((std.ezg*)target, (std.ezg*)source);
+        ConstructEzgIterator((std.ezg*)target, (std.ezg*)source);
         return target;
     }
 
     internal static void* DestroyString(std.jv* text, uint flags) {
-        bxkq(text);
+        ReleaseStringStorage(text);
         // With bit 0 of flags set, the string object is freed after its contents are destroyed.
         // With flags at 0, only the contents are released and the caller keeps the storage.
         if ((flags & 1u) != 0u) {
@@ -499,7 +499,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.ezi* AssignIteratorBase(std.ezi* target, std.ezi* source) {
-        bqty((std._Iterator_base12*)target, (std._Iterator_base12*)source);
+        ConstructIterator((std._Iterator_base12*)target, (std._Iterator_base12*)source);
         return target;
     }
 
@@ -518,12 +518,12 @@ internal unsafe partial class Module1 {
     }
 
     internal static ulong CalculateGrowth(std.vi* vector, ulong count) {
-        // Growth is half again the current capacity: capacity 10 gives 15. If cthl(vector) minus
+        // Growth is half again the current capacity: capacity 10 gives 15. If VectorMaxSize(vector) minus
         // half the capacity is below the capacity, that step is dropped and grown starts at 0. In
         // every case the result is raised to at least count: capacity 10 with count 40 gives 40.
-        ulong capacity = ctii(vector);
+        ulong capacity = VectorCapacity(vector);
         ulong grown;
-        if (cthl(vector) - capacity / 2ul < capacity) {
+        if (VectorMaxSize(vector) - capacity / 2ul < capacity) {
             grown = 0ul;
         } else {
             grown = capacity + capacity / 2ul;
@@ -556,12 +556,12 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.ks* AdvanceIterator(std.ks* iterator) {
-        bqty((std._Iterator_base12*)iterator);
+        ConstructIterator((std._Iterator_base12*)iterator);
         return iterator;
     }
 
     internal static std.qd* AdvanceIteratorBase(std.qd* iterator) {
-        bqty((std._Iterator_base12*)iterator);
+        ConstructIterator((std._Iterator_base12*)iterator);
         return iterator;
     }
 
@@ -579,7 +579,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.xm* InitializeBase(std.xm* container, std.zu* allocator) {
-        ctjf((std.zw*)container, allocator);
+        ConstructTree((std.zw*)container, allocator);
         return container;
     }
 
@@ -612,7 +612,7 @@ internal unsafe partial class Module1 {
 
     internal static FIX8.MessageBase** AllocateMessagePointers(std.yx* allocator, ulong count) {
         // No allocation hint is passed. The size limit for count is given by GetMaxAllocationSize.
-        return ctmi(count, null);
+        return AllocateMessageBlock(count, null);
     }
 
     internal static ulong GetAllocatorMax(std.yx* allocator) {
@@ -633,8 +633,8 @@ internal unsafe partial class Module1 {
         // Walks down one link per step until the flag byte of the next node reads nonzero, and
         // returns the last node whose flag was zero. The caller must pass a real node whose chain
         // ends at a node with a nonzero flag; otherwise the loop never stops.
-        while (*ctir(*ctiu(node)) == 0) {
-            node = *ctiu(node);
+        while (*GetIsNil(*GetLeftLink(node)) == 0) {
+            node = *GetLeftLink(node);
         }
         return node;
     }
@@ -642,7 +642,7 @@ internal unsafe partial class Module1 {
     internal static std.zv* FindRightmostNode(std.zv* node) {
         // Mirror of FindLeftmostNode, but it follows the link stored in the node's first field.
         // GetNodePointer reinterprets the node itself, so that field must hold the link.
-        while (*ctir(*GetNodePointer(node)) == 0) {
+        while (*GetIsNil(*GetNodePointer(node)) == 0) {
             node = *GetNodePointer(node);
         }
         return node;
@@ -663,7 +663,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.zv* AllocateNodeBase(std.adp* allocator, ulong count) {
-        return ctmk(count, null);
+        return AllocateTreeNodes(count, null);
     }
 
     internal static void NoOpRelease(byte* value) {
@@ -673,19 +673,19 @@ internal unsafe partial class Module1 {
     internal static bool EqualsIgnoreCase(std.jv* lhs, sbyte* rhs) {
         // A zero result from _stricmp means the strings match ignoring case. rhs must be a
         // null-terminated string.
-        return _stricmp(bxks(lhs), rhs) == 0;
+        return _stricmp(GetCString(lhs), rhs) == 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool EqualsString(std.jv* left, sbyte* right) {
         // Exact comparison, so case matters, unlike EqualsIgnoreCase.
-        return bxkv(left, right) == 0;
+        return CompareString(left, right) == 0;
     }
 
     internal static FIX8.wf* SetReader(FIX8.wf* holder, FIX8.FIXReader* reader) {
-        // ctmw stores the reader into the holder. GetReaderPointer reads it back from the holder's
+        // HoldReader stores the reader into the holder. GetReaderPointer reads it back from the holder's
         // first field.
-        ctmw(holder, reader);
+        HoldReader(holder, reader);
         return holder;
     }
 
@@ -694,7 +694,7 @@ internal unsafe partial class Module1 {
         // With no element to read from, def is returned unchanged. configuration is not read on
         // either path.
         if (from != null) {
-            result = ctoc(from, tag, def);
+            result = FindAttrUInt(from, tag, def);
         } else {
             result = def;
         }
@@ -706,7 +706,7 @@ internal unsafe partial class Module1 {
         bool result;
         // Same null fallback to def as GetConfigUInt.
         if (from != null) {
-            result = ctke(from, tag, def);
+            result = FindAttrBool(from, tag, def);
         } else {
             result = def;
         }
@@ -714,111 +714,111 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock018* what) {
-        ctoi(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Blob64Slot90* what) {
-        ctoj(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock006* what) {
-        ctok(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock020* what) {
-        ctol(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.GroupBase* GetPartiesGroup(FIX8.MessageBase* message) {
         // 453 is the FIX 4.4 NoPartyIDs tag, which counts the repeating Parties group.
-        return crog(message, 453);
+        return FindGroup(message, 453);
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock70* what) {
-        ctom(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock121* what) {
-        cton(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.NativeRecord023* what) {
-        ctoo(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Blob64Slot115* what) {
-        ctop(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock016* what) {
-        ctoq(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.GroupBase* GetTradingSessionsGroup(FIX8.MessageBase* message) {
         // 386 is the FIX 4.4 NoTradingSessions tag, which counts the repeating trading session
         // group.
-        return crog(message, 386);
+        return FindGroup(message, 386);
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock43* what) {
-        ctor(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.PaddingBlock020* what) {
-        ctos(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed32Block06* what) {
-        ctot(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.dlh* what) {
-        ctou(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed40Block58* what) {
-        ctov(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.FixedBlock115* what) {
-        ctow(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed40Block77* what) {
-        ctox(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static FIX8.MessageBase* SetFieldValue(FIX8.MessageBase* message, FIX8.Fixed32Block13* what) {
-        ctoy(message, what);
+        AddField(message, what);
         return message;
     }
 
     internal static void StoreInt32(int* location, int value) {
-        ctnc(location, value);
+        AtomicStoreInt(location, value);
     }
 
     internal static sbyte LoadSByte(sbyte* location) {
-        return ctne(location);
+        return AtomicLoadSByte(location);
     }
 
     internal static void StoreSByte(sbyte* location, sbyte value) {
-        ctnf(location, value);
+        AtomicStoreSByte(location, value);
     }
 
     internal static tbb.spin_mutex.scoped_lock* ToScopedLock(tbb.up* pointer) {
@@ -830,24 +830,24 @@ internal unsafe partial class Module1 {
     }
 
     internal static void InsertMessageAt(std.za* allocator, FIX8.MessageBase** pointer, FIX8.MessageBase** value) {
-        // ctoz(value) is applied to the value before it is placed at pointer.
-        ctpa((std.yx*)allocator, pointer, ctoz(value));
+        // ForwardMessage(value) is applied to the value before it is placed at pointer.
+        ConstructMessagePointer((std.yx*)allocator, pointer, ForwardMessage(value));
     }
 
     internal static void InsertMessageRangeAt(std.za* allocator, FIX8.MessageBase** pointer, FIX8.MessageBase** value) {
-        // ctpb(value) is applied to the value before ctpc places it.
-        ctpc((std.yx*)allocator, pointer, ctpb(value));
+        // ForwardMessageRange(value) is applied to the value before ConstructMessageRangePointer places it.
+        ConstructMessageRangePointer((std.yx*)allocator, pointer, ForwardMessageRange(value));
     }
 
     internal static FIX8.zm* SetSource(FIX8.zm* holder, FIX8.wb* source) {
         // GetHandle later reads source back from the holder's first field.
-        ctna(holder, source);
+        HoldSource(holder, source);
         return holder;
     }
 
     internal static FIX8.zp* SetToken(FIX8.zp* holder, FIX8.wg* token) {
         // GetTokenValue later reads token back from the holder's first field.
-        ctnb(holder, token);
+        HoldToken(holder, token);
         return holder;
     }
 

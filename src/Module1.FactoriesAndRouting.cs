@@ -347,13 +347,13 @@ internal partial class Module1
 
     internal static unsafe void* AllocateMemory(ulong size)
     {
-        // The result of ctwt is returned as is, with no check on it here.
-        return ctwt(size);
+        // The result of AllocateViaHandler is returned as is, with no check on it here.
+        return AllocateViaHandler(size);
     }
 
     internal static unsafe void FreeMemory(void* ptr)
     {
-        ctwx(ptr);
+        DeallocateViaHandler(ptr);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -371,10 +371,10 @@ internal partial class Module1
 
     internal static unsafe void DetachThreadIfJoinable(tbb.@internal.tbb_thread_v3* thread)
     {
-        // ctwr is reached only for a joinable thread, so an empty thread object passes through
+        // DetachThread is reached only for a joinable thread, so an empty thread object passes through
         // without any call.
         if (Module1.IsThreadJoinable(thread))
-            ctwr(thread);
+            DetachThread(thread);
     }
 
     internal static unsafe int CompareAndSwapInt(tbb.ki* target, int rhs)
@@ -385,13 +385,13 @@ internal partial class Module1
     internal static unsafe tbb.spin_mutex* InitSpinMutex(tbb.spin_mutex* mutex)
     {
         *(sbyte*)mutex = 0;
-        ctwz(mutex);
+        InternalConstructSpinMutex(mutex);
         return mutex;
     }
 
     internal static void ThrowExceptionId(tbb.@internal.exception_id eid)
     {
-        ctwu(eid);
+        ThrowTbbException(eid);
     }
 
     internal static unsafe int ConvertGmtTime(tm* _Tm, long* _Time)
@@ -404,14 +404,14 @@ internal partial class Module1
 
     internal static unsafe void DisposeKn(std.kn* value)
     {
-        bqxj((std.ko*)value);
+        DestroyKoIterator((std.ko*)value);
     }
 
     internal static unsafe void ClearTimespec(FIX8.timespec* ts)
     {
-        // crne receives 0 and the timespec pointer; the first argument is fixed at 0 for every
+        // clock_gettime receives 0 and the timespec pointer; the first argument is fixed at 0 for every
         // caller of this method.
-        Module1.crne(0, ts);
+        clock_gettime(0, ts);
     }
 
     internal static unsafe Tickval* AssignTickval(Tickval* target, Tickval* that)
@@ -425,8 +425,8 @@ internal partial class Module1
 
     internal static unsafe FIX8.GroupBase* ReportGroupBase(FIX8.GroupBase* group, FIX8.MessageBase* what)
     {
-        // Returns group rather than anything from crob, so calls can be chained on the group.
-        Module1.crob(group, what);
+        // Returns group rather than anything from AddGroupMessage, so calls can be chained on the group.
+        AddGroupMessage(group, what);
         return group;
     }
 
@@ -482,25 +482,25 @@ internal partial class Module1
     {
         // The value is passed at the same address as a std.jv, so std.pz must begin with that
         // layout.
-        bxkq((std.jv*)value);
+        ReleaseStringStorage((std.jv*)value);
     }
 
     internal static unsafe void DisposePw(std.pw* value)
     {
         // The value is passed at the same address as a std.wn.
-        ctee((std.wn*)value);
+        DestroyTree((std.wn*)value);
     }
 
     internal static unsafe void DisposeQc(std.qc* value)
     {
         // The value is passed at the same address as a std.px.
-        brbo((std.px*)value);
+        DestroyPxIterator((std.px*)value);
     }
 
     internal static unsafe void DisposeEzd(std.ezd* value)
     {
         // Disposal is a chain at one address: ezd is treated as ezg, then ezi, and finally as an
-        // iterator base for bquw. Each type must start with the layout of the next.
+        // iterator base for OrphanIterator. Each type must start with the layout of the next.
         Module1.DisposeEzg((std.ezg*)value);
     }
 
@@ -512,7 +512,7 @@ internal partial class Module1
     internal static unsafe void DisposeEzi(std.ezi* value)
     {
         // Last link of the chain; the value is handed on as a std._Iterator_base12.
-        bquw((std._Iterator_base12*)value);
+        OrphanIterator((std._Iterator_base12*)value);
     }
 
     /// <summary>

@@ -107,7 +107,7 @@ internal partial class Module1 {
    }
 
    /// <summary>
-   /// Runs bqxz on the storage at traits and hands that same pointer back, so the call can sit
+   /// Runs InitFieldTraits on the storage at traits and hands that same pointer back, so the call can sit
    /// inside an expression that needs the table's address. This method itself allocates and frees
    /// nothing. The caller owns all four blocks of memory and must keep them alive for as long as
    /// the table is used.
@@ -117,12 +117,12 @@ internal partial class Module1 {
       // This null starting value is overwritten before any return, so a normal exit never returns
       // it.
       FIX8.FieldTraits* result = default(FIX8.FieldTraits*);
-      // The cast reinterprets traits as a FIX8.kx* without touching the data, so bqxz gets exactly
+      // The cast reinterprets traits as a FIX8.kx* without touching the data, so InitFieldTraits gets exactly
       // the caller's address. begin, cnt and ftha are passed on unchanged. Nothing here checks
-      // them, so a null pointer or a cnt of zero reaches bqxz just as it was given.
-      bqxz(((FIX8.kx*) traits), begin, cnt, ftha);
-      // bqxz gets the pointer by value and cannot change this local, so a normal return always
-      // gives back the address the caller passed in. If bqxz throws, the exception goes to the
+      // them, so a null pointer or a cnt of zero reaches InitFieldTraits just as it was given.
+      InitFieldTraits(((FIX8.kx*) traits), begin, cnt, ftha);
+      // InitFieldTraits gets the pointer by value and cannot change this local, so a normal return always
+      // gives back the address the caller passed in. If InitFieldTraits throws, the exception goes to the
       // caller and nothing is returned.
       result = traits;
       return result;

@@ -201,7 +201,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyRuntimeError(std.runtime_error* self)
 	{
-		ctvw((std.exception*)self);
+		DestroyException((std.exception*)self);
 	}
 
 	/// <summary>
@@ -237,12 +237,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ErrorConditionsEqual(std.error_condition* self, std.error_condition* _Right)
 	{
-		return ErrorCategoriesEqual(bqvn(self), bqvn(_Right)) && GetErrorConditionValue(self) == GetErrorConditionValue(_Right);
+		return ErrorCategoriesEqual(GetErrorConditionCategory(self), GetErrorConditionCategory(_Right)) && GetErrorConditionValue(self) == GetErrorConditionValue(_Right);
 	}
 
 	internal static unsafe std.error_condition* MakeErrorCondition(std.error_category* self, std.error_condition* result, int _Errval)
 	{
-		bqvl(result, _Errval, self);
+		AssignErrorCondition(result, _Errval, self);
 		return result;
 	}
 
@@ -252,7 +252,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ErrorCodeMatches(std.error_category* self, std.error_code* _Code, int _Errval)
 	{
-		return ErrorCategoriesEqual(self, bqvk(_Code)) && GetErrorCodeValue(_Code) == _Errval;
+		return ErrorCategoriesEqual(self, GetErrorCodeCategory(_Code)) && GetErrorCodeValue(_Code) == _Errval;
 	}
 
 	internal static unsafe void DestroySystemError(std.system_error* self)
@@ -262,7 +262,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyGenericCategory(std._Generic_error_category* self)
 	{
-		bqvg((std.error_category*)self);
+		DestroyErrorCategory((std.error_category*)self);
 	}
 
 	internal static unsafe void DestroyIostreamCategory(std._Iostream_error_category* self)
@@ -271,18 +271,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The category attached depends on whether ctvy returns non-null for _Errval. The value is
+	/// The category attached depends on whether GetErrnoName returns non-null for _Errval. The value is
 	/// stored unchanged either way.
 	/// </summary>
 	internal static unsafe std.error_condition* MakeSystemErrorCondition(std._System_error_category* self, std.error_condition* result, int _Errval)
 	{
-		if (ctvy(_Errval) != null)
+		if (GetErrnoName(_Errval) != null)
 		{
-			bqvl(result, _Errval, bqwj());
+			AssignErrorCondition(result, _Errval, GetGenericCategory());
 		}
 		else
 		{
-			bqvl(result, _Errval, bqwk());
+			AssignErrorCondition(result, _Errval, GetSystemCategory());
 		}
 		return result;
 	}
@@ -294,7 +294,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Teardown walks down the base chain from failure to system_error to runtime_error, ending in
-	/// ctvw on the exception part.
+	/// DestroyException on the exception part.
 	/// </summary>
 	internal static unsafe void DestroyIosFailure(std.ios_base.failure* self)
 	{
@@ -303,31 +303,31 @@ internal partial class Module1
 
 	internal static unsafe void DestroyInvalidField(FIX8.InvalidField* self)
 	{
-		bqwq((FIX8.f8Exception*)self);
+		DestroyF8Exception((FIX8.f8Exception*)self);
 	}
 
 	internal static unsafe void DestroyPeerReset(FIX8.PeerResetConnection* self)
 	{
-		bqwq((FIX8.f8Exception*)self);
+		DestroyF8Exception((FIX8.f8Exception*)self);
 	}
 
 	internal static unsafe void DestroyInvalidConfiguration(FIX8.InvalidConfiguration* self)
 	{
-		bqwq((FIX8.f8Exception*)self);
+		DestroyF8Exception((FIX8.f8Exception*)self);
 	}
 
 	internal static unsafe void ReleaseRawMemory(void* p)
 	{
-		ctvm(p);
+		FreeRawMemory(p);
 	}
 
 	internal static unsafe void DestroyTbbException(tbb.tbb_exception* self)
 	{
-		ctvw((std.exception*)self);
+		DestroyException((std.exception*)self);
 	}
 
 	/// <summary>
-	/// Each string teardown casts to its base and delegates. The chain ends in bquw on the iterator
+	/// Each string teardown casts to its base and delegates. The chain ends in OrphanIterator on the iterator
 	/// base.
 	/// </summary>
 	internal static unsafe void DestroyStringBase(std.StringBase* self)
@@ -337,7 +337,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyStringIterator(std.StringIterator* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	internal static unsafe void DestroyStringRange(std.KeyNodeBase* self)
@@ -348,7 +348,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.KeyNodeBase* AssignStringRange(std.KeyNodeBase* self, std.KeyNodeBase* other)
 	{
-		bqxo((std.StringRangeBase*)self, (std.StringRangeBase*)other);
+		ConstructStringRangeIterator((std.StringRangeBase*)self, (std.StringRangeBase*)other);
 		return self;
 	}
 
@@ -360,12 +360,12 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.StringSpan* AssignStringSpan(std.StringSpan* self, std.StringSpan* other)
 	{
-		bqxq((std.StringSpanBase*)self, (std.StringSpanBase*)other);
+		ConstructStringSpanIterator((std.StringSpanBase*)self, (std.StringSpanBase*)other);
 		return self;
 	}
 
 	/// <summary>
-	/// Range teardown goes through the cursor and ends in bquw on the iterator base.
+	/// Range teardown goes through the cursor and ends in OrphanIterator on the iterator base.
 	/// </summary>
 	internal static unsafe void DestroyStringRangeBase(std.StringRangeBase* self)
 	{
@@ -379,25 +379,25 @@ internal partial class Module1
 
 	internal static unsafe void DestroyStringCursor(std.StringCursor* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.StringCursor* AssignStringCursor(std.StringCursor* self, std.StringCursor* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyStringEndCursor(std.StringEndCursor* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.StringEndCursor* AssignStringEndCursor(std.StringEndCursor* self, std.StringEndCursor* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
@@ -455,19 +455,19 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.NodeList* AssignNodeList(std.NodeList* self, std.NodeList* other)
 	{
-		bqzm((std.NodeListBase*)self, (std.NodeListBase*)other);
+		ConstructNodeListIterator((std.NodeListBase*)self, (std.NodeListBase*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyNodeCursor(std.NodeCursor* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.NodeCursor* AssignNodeCursor(std.NodeCursor* self, std.NodeCursor* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
@@ -504,22 +504,22 @@ internal partial class Module1
 
 	internal static unsafe void DestroyNodeHolder(std.NodeHolder* self)
 	{
-		bxlx((std.CharTraitsStore*)self);
+		FreeListNodes((std.CharTraitsStore*)self);
 	}
 
 	internal static unsafe void DestroyFieldTraits(FIX8.FieldTraits* self)
 	{
-		bqya((FIX8.FieldTraitsBase*)self);
+		DestroyFieldTraitsBase((FIX8.FieldTraitsBase*)self);
 	}
 
 	internal static unsafe void DestroyNodeMapHolder(std.NodeMapHolder* self)
 	{
-		bxmb((std.VectorNodeRef*)self);
+		FreeListNodes((std.VectorNodeRef*)self);
 	}
 
 	internal static unsafe void DestroyNodeSetHolder(std.NodeSetHolder* self)
 	{
-		bxme((std.VectorOperandRef*)self);
+		FreeListNodes((std.VectorOperandRef*)self);
 	}
 
 	internal static unsafe void DestroyTreeBase(std.PairHandle* self)
@@ -540,12 +540,12 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.PairKey* AssignTreeNodeBase(std.PairKey* self, std.PairKey* other)
 	{
-		bran((std.TreeNodeCore*)self, (std.TreeNodeCore*)other);
+		ConstructTreeNodeIterator((std.TreeNodeCore*)self, (std.TreeNodeCore*)other);
 		return self;
 	}
 
 	/// <summary>
-	/// Tree teardown steps through each base in turn and ends in bquw on the iterator base.
+	/// Tree teardown steps through each base in turn and ends in OrphanIterator on the iterator base.
 	/// </summary>
 	internal static unsafe void DestroyTreeNodeBase(std.PairKey* self)
 	{
@@ -589,31 +589,31 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.PairBase* AssignTreeMapNodeBase(std.PairBase* self, std.PairBase* other)
 	{
-		brau((std.PairOperand*)self, (std.PairOperand*)other);
+		ConstructPairIterator((std.PairOperand*)self, (std.PairOperand*)other);
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe std.TreeIterator* AssignTreeIterator(std.TreeIterator* self, std.TreeIterator* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyTreeIterator(std.TreeIterator* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	internal static unsafe void DestroyTreeMapIterator(std.IteratorHandle* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.IteratorHandle* AssignTreeMapIterator(std.IteratorHandle* self, std.IteratorHandle* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
@@ -628,12 +628,12 @@ internal partial class Module1
 
 	internal static unsafe void DestroyProtocolError(FIX8.ProtocolError* self)
 	{
-		bqwq((FIX8.f8Exception*)self);
+		DestroyF8Exception((FIX8.f8Exception*)self);
 	}
 
 	internal static unsafe void DestroyTreeCursor(std.TreeCursor* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	internal static unsafe void DestroyVectorBase(std.KeyBase* self)
@@ -648,7 +648,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyVectorCursor(std.VectorCursor* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	/// <summary>
@@ -699,7 +699,7 @@ internal partial class Module1
 
 	internal static unsafe sbyte* GetStreamBufferText(std.CompareOperand* self)
 	{
-		return cxue((std.ContainerBase*)self);
+		return GetCString((std.ContainerBase*)self);
 	}
 
 	/// <summary>
@@ -767,13 +767,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TreeNodesNotEqual(std.PairKey* self, std.PairKey* _Right)
 	{
-		return !bxrg(self, _Right);
+		return !TreeNodeIteratorsEqual(self, _Right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TreeMapNodesNotEqual(std.PairBase* self, std.PairBase* _Right)
 	{
-		return !bxri(self, _Right);
+		return !PairIteratorsEqual(self, _Right);
 	}
 
 	internal static unsafe void DestroyStringHolder(std.StringHolder* self)
@@ -788,7 +788,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyProtocolFault(FIX8.ProtocolFault* self)
 	{
-		bqwq((FIX8.f8Exception*)self);
+		DestroyF8Exception((FIX8.f8Exception*)self);
 	}
 
 	internal static unsafe void DestroySetBase(std.SetBase* self)
@@ -809,21 +809,21 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.KeyBase* AssignVectorBase(std.KeyBase* self, std.KeyBase* other)
 	{
-		bxov((std.VectorStorage*)self, (std.VectorStorage*)other);
+		ConstructVectorIterator((std.VectorStorage*)self, (std.VectorStorage*)other);
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe std.StringHolder* AssignStringHolder(std.StringHolder* self, std.StringHolder* other)
 	{
-		bxnv((std.StringBase*)self, (std.StringBase*)other);
+		ConstructStringIterator((std.StringBase*)self, (std.StringBase*)other);
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe std.StringIterator* AssignStringIterator(std.StringIterator* self, std.StringIterator* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
@@ -834,30 +834,30 @@ internal partial class Module1
 
 	internal static unsafe void DestroySetNodeBase(std.AllocInitBase* self)
 	{
-		bxqu((std.DequeBase*)self);
+		DestroyDequeBase((std.DequeBase*)self);
 	}
 
 	internal static unsafe void DestroyMapNodeBase(std.AllocInitOperand* self)
 	{
-		bxrf((std.DequeNodeBase*)self);
+		DestroyDequeNodeBase((std.DequeNodeBase*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.TreeCursor* AssignTreeCursor(std.TreeCursor* self, std.TreeCursor* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyListIterator(std.ListIterator* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.VectorCursor* AssignVectorCursor(std.VectorCursor* self, std.VectorCursor* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
@@ -926,13 +926,13 @@ internal partial class Module1
 
 	internal static unsafe std.NodeList* AssignNodeListFromContainer(std.NodeList* self, FIX8.MessageBase** _Parg, std._Container_base12* _Pvector)
 	{
-		bqzm((std.NodeListBase*)self, _Parg, _Pvector);
+		ConstructNodeListIterator((std.NodeListBase*)self, _Parg, _Pvector);
 		return self;
 	}
 
 	internal static unsafe ushort* GetDequeNodeChar(std.CharTraitsStore* self, std.DequeNode* _Pnode)
 	{
-		return GetCharTraitValue(self, bxuh(_Pnode));
+		return GetCharTraitValue(self, GetDequeNodeValue(_Pnode));
 	}
 
 	/// <summary>
@@ -945,7 +945,7 @@ internal partial class Module1
 
 	internal static unsafe ushort* GetMapNodeChar(std.VectorOperandRef* self, std.MapNode* _Pnode)
 	{
-		return GetMapValueChar(self, bxuq(_Pnode));
+		return GetMapValueChar(self, GetMapNodeValue(_Pnode));
 	}
 
 	/// <summary>
@@ -964,7 +964,7 @@ internal partial class Module1
 
 	internal static unsafe std.PairKey* AssignTreeNodeFromNode(std.PairKey* self, std.DequeNode* _Pnode, std.ListNode* _Plist)
 	{
-		bran((std.TreeNodeCore*)self, _Pnode, _Plist);
+		ConstructTreeNodeIterator((std.TreeNodeCore*)self, _Pnode, _Plist);
 		return self;
 	}
 
@@ -976,35 +976,35 @@ internal partial class Module1
 
 	internal static unsafe std.PairBase* AssignTreeMapNodeFromNode(std.PairBase* self, std.MapNode* _Pnode, std.MapNodeList* _Plist)
 	{
-		brau((std.PairOperand*)self, _Pnode, _Plist);
+		ConstructPairIterator((std.PairOperand*)self, _Pnode, _Plist);
 		return self;
 	}
 
 	internal static unsafe sbyte* GetStringHolderText(std.StringHolder* self)
 	{
-		return bxkx((std.StringBase*)self);
+		return GetStringIteratorPosition((std.StringBase*)self);
 	}
 
 	internal static unsafe void DestroyContainerBase(std.ContainerBase* self)
 	{
-		ctud((std._Container_base12*)self);
+		OrphanAllIterators((std._Container_base12*)self);
 	}
 
 	internal static unsafe void DestroyStringOwner(std.StringOwner* self)
 	{
-		ctud((std._Container_base12*)self);
+		OrphanAllIterators((std._Container_base12*)self);
 	}
 
 	internal static unsafe std.StringIterator* ResetStringIterator(std.StringIterator* self)
 	{
-		bqty((std._Iterator_base12*)self);
+		ConstructIterator((std._Iterator_base12*)self);
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe std.SetIterator* AssignSetIterator(std.SetIterator* self, std.SetIterator* other)
 	{
-		bxse((std.SetIteratorBase*)self, (std.SetIteratorBase*)other);
+		ConstructSetIterator((std.SetIteratorBase*)self, (std.SetIteratorBase*)other);
 		return self;
 	}
 
@@ -1016,7 +1016,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.MapIterator* AssignMapIterator(std.MapIterator* self, std.MapIterator* other)
 	{
-		bxsg((std.MapIteratorBase*)self, (std.MapIteratorBase*)other);
+		ConstructMapIterator((std.MapIteratorBase*)self, (std.MapIteratorBase*)other);
 		return self;
 	}
 
@@ -1027,23 +1027,23 @@ internal partial class Module1
 
 	internal static unsafe void DestroyRangeOwner(std.RangeOwner* self)
 	{
-		ctud((std._Container_base12*)self);
+		OrphanAllIterators((std._Container_base12*)self);
 	}
 
 	internal static unsafe void DestroyListNode(std.ListNode* self)
 	{
-		ctud((std._Container_base12*)self);
+		OrphanAllIterators((std._Container_base12*)self);
 	}
 
 	internal static unsafe void DestroyMapNodeList(std.MapNodeList* self)
 	{
-		ctud((std._Container_base12*)self);
+		OrphanAllIterators((std._Container_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.TreeCursorBase* AssignTreeCursorBase(std.TreeCursorBase* self, std.TreeCursorBase* other)
 	{
-		bxsi((std.TreeCursorCore*)self, (std.TreeCursorCore*)other);
+		ConstructTreeCursor((std.TreeCursorCore*)self, (std.TreeCursorCore*)other);
 		return self;
 	}
 
@@ -1055,7 +1055,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.TreeRangeBase* AssignTreeRangeBase(std.TreeRangeBase* self, std.TreeRangeBase* other)
 	{
-		bxsk((std.TreeRangeCore*)self, (std.TreeRangeCore*)other);
+		ConstructTreeRangeIterator((std.TreeRangeCore*)self, (std.TreeRangeCore*)other);
 		return self;
 	}
 
@@ -1067,7 +1067,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.ListIterator* AssignListIterator(std.ListIterator* self, std.ListIterator* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
@@ -1094,49 +1094,49 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.TreeIteratorA* AssignTreeIteratorA(std.TreeIteratorA* self, std.TreeIteratorA* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyTreeIteratorA(std.TreeIteratorA* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.TreeIteratorB* AssignTreeIteratorB(std.TreeIteratorB* self, std.TreeIteratorB* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyTreeIteratorB(std.TreeIteratorB* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.TreeIteratorC* AssignTreeIteratorC(std.TreeIteratorC* self, std.TreeIteratorC* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyTreeIteratorC(std.TreeIteratorC* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe std.TreeIteratorD* AssignTreeIteratorD(std.TreeIteratorD* self, std.TreeIteratorD* other)
 	{
-		bqty((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+		ConstructIterator((std._Iterator_base12*)self, (std._Iterator_base12*)other);
 		return self;
 	}
 
 	internal static unsafe void DestroyTreeIteratorD(std.TreeIteratorD* self)
 	{
-		bquw((std._Iterator_base12*)self);
+		OrphanIterator((std._Iterator_base12*)self);
 	}
 
 	/// <summary>
@@ -1285,19 +1285,19 @@ internal partial class Module1
 
 	internal static unsafe std.StringHolder* AssignStringHolderFromContainer(std.StringHolder* self, sbyte* _Parg, std._Container_base12* _Pstring)
 	{
-		bxnv((std.StringBase*)self, _Parg, _Pstring);
+		ConstructStringIterator((std.StringBase*)self, _Parg, _Pstring);
 		return self;
 	}
 
 	internal static unsafe std.NodeCursor* ClearNodeCursor(std.NodeCursor* self)
 	{
-		bqty((std._Iterator_base12*)self);
+		ConstructIterator((std._Iterator_base12*)self);
 		return self;
 	}
 
 	internal static unsafe std.TreeIterator* ClearTreeIterator(std.TreeIterator* self)
 	{
-		bqty((std._Iterator_base12*)self);
+		ConstructIterator((std._Iterator_base12*)self);
 		return self;
 	}
 }

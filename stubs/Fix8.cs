@@ -14,14 +14,14 @@ internal partial class Module1
         bmbl = bmxs, bmbm = bmxs, bmjg = bmxs, bmjh = bmxs, bmbn = bmxs, bmyd = bmxs, bmbo = bmxs, bmye = bmxs,
         bmyf = bmxs, bmbp = bmxs, bmyg = bmxs, bmbq = bmxs, bmbr = bmxs, bmji = bmxs, bmyh = bmxs, bmyi = bmxs;
 
-    internal static unsafe void bqwq(FIX8.f8Exception* self)
+    internal static unsafe void DestroyF8Exception(FIX8.f8Exception* self)
     {
-        bxkq(&self->_Reason);
-        ctvw(&self->_Base);
+        ReleaseStringStorage(&self->_Reason);
+        DestroyException(&self->_Base);
     }
 
     // Copies the traits into a block the table owns, sorted by field number.
-    internal static unsafe void bqxz(FIX8.kx* self, FIX8.FieldTrait* begin, ulong cnt, FIX8.FieldTrait_Hash_Array* ftha)
+    internal static unsafe void InitFieldTraits(FIX8.kx* self, FIX8.FieldTrait* begin, ulong cnt, FIX8.FieldTrait_Hash_Array* ftha)
     {
         FIX8.FieldTraitsBase* table = (FIX8.FieldTraitsBase*)self;
         FIX8.FieldTrait* traits = (FIX8.FieldTrait*)NativeMemory.Alloc((nuint)cnt, (nuint)sizeof(FIX8.FieldTrait));
@@ -39,7 +39,7 @@ internal partial class Module1
         table->_Ftha = ftha;
     }
 
-    internal static unsafe void bqya(FIX8.FieldTraitsBase* self)
+    internal static unsafe void DestroyFieldTraitsBase(FIX8.FieldTraitsBase* self)
     {
         NativeMemory.Free(self->_Traits);
         self->_Traits = null;
@@ -52,92 +52,92 @@ internal partial class Module1
         (*items)[(*count)++] = item;
     }
 
-    internal static unsafe void ctoi(FIX8.MessageBase* message, FIX8.PaddingBlock018* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.PaddingBlock018* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctoj(FIX8.MessageBase* message, FIX8.Blob64Slot90* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.Blob64Slot90* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctok(FIX8.MessageBase* message, FIX8.PaddingBlock006* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.PaddingBlock006* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctol(FIX8.MessageBase* message, FIX8.FixedBlock020* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.FixedBlock020* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctom(FIX8.MessageBase* message, FIX8.PaddingBlock70* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.PaddingBlock70* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void cton(FIX8.MessageBase* message, FIX8.FixedBlock121* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.FixedBlock121* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctoo(FIX8.MessageBase* message, FIX8.NativeRecord023* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.NativeRecord023* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctop(FIX8.MessageBase* message, FIX8.Blob64Slot115* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.Blob64Slot115* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctoq(FIX8.MessageBase* message, FIX8.FixedBlock016* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.FixedBlock016* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctor(FIX8.MessageBase* message, FIX8.PaddingBlock43* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.PaddingBlock43* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctos(FIX8.MessageBase* message, FIX8.PaddingBlock020* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.PaddingBlock020* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctot(FIX8.MessageBase* message, FIX8.Fixed32Block06* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.Fixed32Block06* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctou(FIX8.MessageBase* message, FIX8.dlh* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.dlh* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctov(FIX8.MessageBase* message, FIX8.Fixed40Block58* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.Fixed40Block58* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctow(FIX8.MessageBase* message, FIX8.FixedBlock115* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.FixedBlock115* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctox(FIX8.MessageBase* message, FIX8.Fixed40Block77* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.Fixed40Block77* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe void ctoy(FIX8.MessageBase* message, FIX8.Fixed32Block13* what)
+    internal static unsafe void AddField(FIX8.MessageBase* message, FIX8.Fixed32Block13* what)
     {
         Append(&message->_Fields, &message->_FieldCount, what);
     }
 
-    internal static unsafe FIX8.GroupBase* crog(FIX8.MessageBase* message, int tag)
+    internal static unsafe FIX8.GroupBase* FindGroup(FIX8.MessageBase* message, int tag)
     {
         for (ulong i = 0ul; i < message->_GroupCount; i++)
         {
@@ -149,26 +149,26 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void crob(FIX8.GroupBase* group, FIX8.MessageBase* what)
+    internal static unsafe void AddGroupMessage(FIX8.GroupBase* group, FIX8.MessageBase* what)
     {
         Append((void***)&group->_Messages, &group->_Count, what);
     }
 
-    [DllImport("libc", EntryPoint = "clock_gettime")]
-    internal static extern unsafe int crne(int clock, FIX8.timespec* ts);
+    [DllImport("libc")]
+    internal static extern unsafe int clock_gettime(int clock, FIX8.timespec* ts);
 
     // The element's attribute named by tag, or null when it has none.
     private static unsafe string GetAttribute(XmlElement* from, std.jv* tag)
     {
-        return System.Xml.Linq.XElement.Parse(new string(from->_Xml)).Attribute(new string(bxks(tag)))?.Value;
+        return System.Xml.Linq.XElement.Parse(new string(from->_Xml)).Attribute(new string(GetCString(tag)))?.Value;
     }
 
-    internal static unsafe uint ctoc(XmlElement* from, std.jv* tag, uint def)
+    internal static unsafe uint FindAttrUInt(XmlElement* from, std.jv* tag, uint def)
     {
         return uint.TryParse(GetAttribute(from, tag), out uint value) ? value : def;
     }
 
-    internal static unsafe bool ctke(XmlElement* from, std.jv* tag, bool def)
+    internal static unsafe bool FindAttrBool(XmlElement* from, std.jv* tag, bool def)
     {
         string value = GetAttribute(from, tag);
         if (value == null)
@@ -178,23 +178,23 @@ internal partial class Module1
         return value == "1" || value.Equals("true", StringComparison.OrdinalIgnoreCase);
     }
 
-    internal static unsafe void ctmw(FIX8.wf* holder, FIX8.FIXReader* reader)
+    internal static unsafe void HoldReader(FIX8.wf* holder, FIX8.FIXReader* reader)
     {
         holder->_Reader = reader;
     }
 
-    internal static unsafe void ctna(FIX8.zm* holder, FIX8.wb* source)
+    internal static unsafe void HoldSource(FIX8.zm* holder, FIX8.wb* source)
     {
         holder->_Source = source;
     }
 
-    internal static unsafe void ctnb(FIX8.zp* holder, FIX8.wg* token)
+    internal static unsafe void HoldToken(FIX8.zp* holder, FIX8.wg* token)
     {
         holder->_Token = token;
     }
 
     // A router holds nothing here, so its teardown has nothing to release.
-    internal static unsafe void ctbh(FIX8.FIX44.caltatra44_Router* router)
+    internal static unsafe void DestroyRouter(FIX8.FIX44.caltatra44_Router* router)
     {
     }
 }

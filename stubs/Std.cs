@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal const ulong oxr = ulong.MaxValue;
+    internal const ulong npos = ulong.MaxValue;
 
     private static readonly unsafe std.error_category* GenericCategory = (std.error_category*)NativeMemory.Alloc(1);
     private static readonly unsafe std.error_category* SystemCategory = (std.error_category*)NativeMemory.Alloc(1);
@@ -32,22 +32,22 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void bqty(std._Iterator_base12* it)
+    internal static unsafe void ConstructIterator(std._Iterator_base12* it)
     {
         it->_Mycont = null;
         it->_Mynextiter = null;
     }
 
-    internal static unsafe void bqty(std._Iterator_base12* it, std._Iterator_base12* other)
+    internal static unsafe void ConstructIterator(std._Iterator_base12* it, std._Iterator_base12* other)
     {
         if (it != other)
         {
-            bquw(it);
+            OrphanIterator(it);
             Attach(it, other->_Mycont);
         }
     }
 
-    internal static unsafe void bquw(std._Iterator_base12* it)
+    internal static unsafe void OrphanIterator(std._Iterator_base12* it)
     {
         if (it->_Mycont != null)
         {
@@ -64,10 +64,10 @@ internal partial class Module1
                 }
             }
         }
-        bqty(it);
+        ConstructIterator(it);
     }
 
-    internal static unsafe void ctud(std._Container_base12* container)
+    internal static unsafe void OrphanAllIterators(std._Container_base12* container)
     {
         lock (IteratorChainLock)
         {
@@ -75,182 +75,182 @@ internal partial class Module1
             while (it != null)
             {
                 std._Iterator_base12* next = it->_Mynextiter;
-                bqty(it);
+                ConstructIterator(it);
                 it = next;
             }
             container->_Myfirstiter = null;
         }
     }
 
-    internal static unsafe void bqzm(std.NodeListBase* self, std.NodeListBase* other)
+    internal static unsafe void ConstructNodeListIterator(std.NodeListBase* self, std.NodeListBase* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bran(std.TreeNodeCore* self, std.TreeNodeCore* other)
+    internal static unsafe void ConstructTreeNodeIterator(std.TreeNodeCore* self, std.TreeNodeCore* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void brau(std.PairOperand* self, std.PairOperand* other)
+    internal static unsafe void ConstructPairIterator(std.PairOperand* self, std.PairOperand* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bxnv(std.StringBase* self, std.StringBase* other)
+    internal static unsafe void ConstructStringIterator(std.StringBase* self, std.StringBase* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bxov(std.VectorStorage* self, std.VectorStorage* other)
+    internal static unsafe void ConstructVectorIterator(std.VectorStorage* self, std.VectorStorage* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bqxo(std.StringRangeBase* self, std.StringRangeBase* other)
+    internal static unsafe void ConstructStringRangeIterator(std.StringRangeBase* self, std.StringRangeBase* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bqxq(std.StringSpanBase* self, std.StringSpanBase* other)
+    internal static unsafe void ConstructStringSpanIterator(std.StringSpanBase* self, std.StringSpanBase* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bxse(std.SetIteratorBase* self, std.SetIteratorBase* other)
+    internal static unsafe void ConstructSetIterator(std.SetIteratorBase* self, std.SetIteratorBase* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bxsg(std.MapIteratorBase* self, std.MapIteratorBase* other)
+    internal static unsafe void ConstructMapIterator(std.MapIteratorBase* self, std.MapIteratorBase* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bxsi(std.TreeCursorCore* self, std.TreeCursorCore* other)
+    internal static unsafe void ConstructTreeCursor(std.TreeCursorCore* self, std.TreeCursorCore* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bxsk(std.TreeRangeCore* self, std.TreeRangeCore* other)
+    internal static unsafe void ConstructTreeRangeIterator(std.TreeRangeCore* self, std.TreeRangeCore* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void cthf(std.ezg* self, std.ezg* other)
+    internal static unsafe void ConstructEzgIterator(std.ezg* self, std.ezg* other)
     {
-        bqty(&self->_Base, &other->_Base);
+        ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void bqzm(std.NodeListBase* self, FIX8.MessageBase** _Parg, std._Container_base12* _Pvector)
+    internal static unsafe void ConstructNodeListIterator(std.NodeListBase* self, FIX8.MessageBase** _Parg, std._Container_base12* _Pvector)
     {
         Attach(&self->_Base, _Pvector);
         self->_Ptr = _Parg;
     }
 
-    internal static unsafe void bran(std.TreeNodeCore* self, std.DequeNode* _Pnode, std.ListNode* _Plist)
+    internal static unsafe void ConstructTreeNodeIterator(std.TreeNodeCore* self, std.DequeNode* _Pnode, std.ListNode* _Plist)
     {
         Attach(&self->_Base, (std._Container_base12*)_Plist);
         self->_Ptr = _Pnode;
     }
 
-    internal static unsafe void brau(std.PairOperand* self, std.MapNode* _Pnode, std.MapNodeList* _Plist)
+    internal static unsafe void ConstructPairIterator(std.PairOperand* self, std.MapNode* _Pnode, std.MapNodeList* _Plist)
     {
         Attach(&self->_Base, (std._Container_base12*)_Plist);
         self->_Ptr = _Pnode;
     }
 
-    internal static unsafe void bxnv(std.StringBase* self, sbyte* _Parg, std._Container_base12* _Pstring)
+    internal static unsafe void ConstructStringIterator(std.StringBase* self, sbyte* _Parg, std._Container_base12* _Pstring)
     {
         Attach(&self->_Base, _Pstring);
         self->_Ptr = _Parg;
     }
 
-    internal static unsafe void bxov(std.qb* self, std.zv* _Pnode, std.aac* _Plist)
+    internal static unsafe void ConstructVectorIterator(std.qb* self, std.zv* _Pnode, std.aac* _Plist)
     {
         Attach(&self->_Base, (std._Container_base12*)_Plist);
         self->_Ptr = _Pnode;
     }
 
-    internal static unsafe void bqxo(std.kq* self, std.yh* _Pnode, std.yn* _Plist)
+    internal static unsafe void ConstructStringRangeIterator(std.kq* self, std.yh* _Pnode, std.yn* _Plist)
     {
         Attach(&self->_Base, (std._Container_base12*)_Plist);
         self->_Ptr = _Pnode;
     }
 
-    internal static unsafe void bqxj(std.ko* it)
+    internal static unsafe void DestroyKoIterator(std.ko* it)
     {
-        bquw((std._Iterator_base12*)it);
+        OrphanIterator((std._Iterator_base12*)it);
     }
 
-    internal static unsafe void brbo(std.px* it)
+    internal static unsafe void DestroyPxIterator(std.px* it)
     {
-        bquw((std._Iterator_base12*)it);
+        OrphanIterator((std._Iterator_base12*)it);
     }
 
     // PairKey is a TreeNodeCore, PairBase a PairOperand and px a qb at the same address.
-    internal static unsafe bool bxrg(std.PairKey* left, std.PairKey* right)
+    internal static unsafe bool TreeNodeIteratorsEqual(std.PairKey* left, std.PairKey* right)
     {
         return ((std.TreeNodeCore*)left)->_Ptr == ((std.TreeNodeCore*)right)->_Ptr;
     }
 
-    internal static unsafe bool bxri(std.PairBase* left, std.PairBase* right)
+    internal static unsafe bool PairIteratorsEqual(std.PairBase* left, std.PairBase* right)
     {
         return ((std.PairOperand*)left)->_Ptr == ((std.PairOperand*)right)->_Ptr;
     }
 
-    internal static unsafe bool ctgr(std.px* left, std.px* right)
+    internal static unsafe bool PxIteratorsEqual(std.px* left, std.px* right)
     {
         return ((std.qb*)left)->_Ptr == ((std.qb*)right)->_Ptr;
     }
 
-    internal static unsafe std.pz* ctgq(std.px* it)
+    internal static unsafe std.pz* GetPxIteratorValue(std.px* it)
     {
-        return ctia(((std.qb*)it)->_Ptr);
+        return GetTreeNodeValue(((std.qb*)it)->_Ptr);
     }
 
-    internal static unsafe sbyte* bxkx(std.StringBase* it)
-    {
-        return it->_Ptr;
-    }
-
-    internal static unsafe std.vp* ctfm(std.pl* it)
+    internal static unsafe sbyte* GetStringIteratorPosition(std.StringBase* it)
     {
         return it->_Ptr;
     }
 
-    internal static unsafe sbyte* bxks(std.jv* text)
+    internal static unsafe std.vp* GetPlIteratorPosition(std.pl* it)
+    {
+        return it->_Ptr;
+    }
+
+    internal static unsafe sbyte* GetCString(std.jv* text)
     {
         return text->_Myres < 16ul ? text->_Bx : *(sbyte**)text->_Bx;
     }
 
     // ContainerBase has the layout of a jv.
-    internal static unsafe sbyte* cxue(std.ContainerBase* text)
+    internal static unsafe sbyte* GetCString(std.ContainerBase* text)
     {
-        return bxks((std.jv*)text);
+        return GetCString((std.jv*)text);
     }
 
     // As C++'s compare: the common length first, then the shorter string is less.
-    internal static unsafe int bxkv(std.jv* text, sbyte* right)
+    internal static unsafe int CompareString(std.jv* text, sbyte* right)
     {
         ulong length = strlen(right);
-        int order = memcmp(bxks(text), right, Math.Min(text->_Mysize, length));
+        int order = memcmp(GetCString(text), right, Math.Min(text->_Mysize, length));
         return order != 0 ? order : text->_Mysize.CompareTo(length);
     }
 
-    internal static unsafe void bxkq(std.jv* text)
+    internal static unsafe void ReleaseStringStorage(std.jv* text)
     {
         if (text->_Myres >= 16ul)
         {
@@ -262,12 +262,12 @@ internal partial class Module1
         text->_Myres = 0ul;
     }
 
-    internal static unsafe void ctbz(std.jv* text, ulong n, sbyte ch)
+    internal static unsafe void ResizeString(std.jv* text, ulong n, sbyte ch)
     {
         if (n >= 16ul && n > text->_Myres)
         {
             sbyte* block = (sbyte*)NativeMemory.Alloc((nuint)(n + 1ul));
-            memcpy(block, bxks(text), text->_Mysize);
+            memcpy(block, GetCString(text), text->_Mysize);
             if (text->_Myres >= 16ul)
             {
                 NativeMemory.Free(*(sbyte**)text->_Bx);
@@ -275,7 +275,7 @@ internal partial class Module1
             *(sbyte**)text->_Bx = block;
             text->_Myres = n;
         }
-        sbyte* chars = bxks(text);
+        sbyte* chars = GetCString(text);
         if (n > text->_Mysize)
         {
             memset(chars + text->_Mysize, ch, n - text->_Mysize);
@@ -284,7 +284,7 @@ internal partial class Module1
         text->_Mysize = n;
     }
 
-    internal static unsafe std.jv* bxoz(std.jv* self, std.jv* right, ulong roff, ulong count)
+    internal static unsafe std.jv* AssignSubstring(std.jv* self, std.jv* right, ulong roff, ulong count)
     {
         if (roff > right->_Mysize)
         {
@@ -294,50 +294,50 @@ internal partial class Module1
         // When self is right the characters move down first and the string shrinks after.
         if (self != right)
         {
-            ctbz(self, n, 0);
+            ResizeString(self, n, 0);
         }
-        memmove(bxks(self), bxks(right) + roff, n);
-        ctbz(self, n, 0);
+        memmove(GetCString(self), GetCString(right) + roff, n);
+        ResizeString(self, n, 0);
         return self;
     }
 
-    internal static unsafe std.error_category* bqvk(std.error_code* code)
+    internal static unsafe std.error_category* GetErrorCodeCategory(std.error_code* code)
     {
         return code->_Mycat;
     }
 
-    internal static unsafe std.error_category* bqvn(std.error_condition* condition)
+    internal static unsafe std.error_category* GetErrorConditionCategory(std.error_condition* condition)
     {
         return condition->_Mycat;
     }
 
-    internal static unsafe void bqvl(std.error_condition* condition, int value, std.error_category* category)
+    internal static unsafe void AssignErrorCondition(std.error_condition* condition, int value, std.error_category* category)
     {
         condition->_Myval = value;
         condition->_Mycat = category;
     }
 
-    internal static unsafe std.error_category* bqwj()
+    internal static unsafe std.error_category* GetGenericCategory()
     {
         return GenericCategory;
     }
 
-    internal static unsafe std.error_category* bqwk()
+    internal static unsafe std.error_category* GetSystemCategory()
     {
         return SystemCategory;
     }
 
-    internal static unsafe sbyte* ctvy(int errval)
+    internal static unsafe sbyte* GetErrnoName(int errval)
     {
         return errval == 0 ? null : strerrorname_np(errval);
     }
 
     // A category owns no memory, so there is nothing to free.
-    internal static unsafe void bqvg(std.error_category* category)
+    internal static unsafe void DestroyErrorCategory(std.error_category* category)
     {
     }
 
-    internal static unsafe void ctvw(std.exception* self)
+    internal static unsafe void DestroyException(std.exception* self)
     {
         if (self->_DoFree != 0)
         {
@@ -368,20 +368,20 @@ internal partial class Module1
         p->_Block = null;
     }
 
-    internal static unsafe std.ByteValue* bxuh(std.DequeNode* node)
+    internal static unsafe std.ByteValue* GetDequeNodeValue(std.DequeNode* node)
     {
         return (std.ByteValue*)&node->_Myval;
     }
 
-    internal static unsafe std.ValueHolder* bxuq(std.MapNode* node)
+    internal static unsafe std.ValueHolder* GetMapNodeValue(std.MapNode* node)
     {
         return (std.ValueHolder*)&node->_Myval;
     }
 
     // Frees every node of the list and its head; the other two lists have this layout.
-    internal static unsafe void bxlx(std.CharTraitsStore* list)
+    internal static unsafe void FreeListNodes(std.CharTraitsStore* list)
     {
-        ctud(&list->_Base);
+        OrphanAllIterators(&list->_Base);
         if (list->_Myhead != null)
         {
             std.DequeNode* node = list->_Myhead->_Next;
@@ -397,42 +397,42 @@ internal partial class Module1
         list->_Mysize = 0ul;
     }
 
-    internal static unsafe void bxmb(std.VectorNodeRef* list)
+    internal static unsafe void FreeListNodes(std.VectorNodeRef* list)
     {
-        bxlx((std.CharTraitsStore*)list);
+        FreeListNodes((std.CharTraitsStore*)list);
     }
 
-    internal static unsafe void bxme(std.VectorOperandRef* list)
+    internal static unsafe void FreeListNodes(std.VectorOperandRef* list)
     {
-        bxlx((std.CharTraitsStore*)list);
+        FreeListNodes((std.CharTraitsStore*)list);
     }
 
-    internal static unsafe void bxqu(std.DequeBase* self)
+    internal static unsafe void DestroyDequeBase(std.DequeBase* self)
     {
-        ctud((std._Container_base12*)self);
+        OrphanAllIterators((std._Container_base12*)self);
     }
 
-    internal static unsafe void bxrf(std.DequeNodeBase* self)
+    internal static unsafe void DestroyDequeNodeBase(std.DequeNodeBase* self)
     {
-        ctud((std._Container_base12*)self);
+        OrphanAllIterators((std._Container_base12*)self);
     }
 
-    internal static unsafe std.zv** ctiu(std.zv* node)
+    internal static unsafe std.zv** GetLeftLink(std.zv* node)
     {
         return &node->_Left;
     }
 
-    internal static unsafe sbyte* ctir(std.zv* node)
+    internal static unsafe sbyte* GetIsNil(std.zv* node)
     {
         return &node->_Isnil;
     }
 
-    internal static unsafe std.pz* ctia(std.zv* node)
+    internal static unsafe std.pz* GetTreeNodeValue(std.zv* node)
     {
         return (std.pz*)&node->_Myval;
     }
 
-    internal static unsafe void ctjf(std.zw* tree, std.zu* allocator)
+    internal static unsafe void ConstructTree(std.zw* tree, std.zu* allocator)
     {
         std.zv* head = (std.zv*)NativeMemory.AllocZeroed((nuint)sizeof(std.zv));
         head->_Isnil = 1;
@@ -447,13 +447,13 @@ internal partial class Module1
         {
             EraseTree(node->_Right);
             std.zv* left = node->_Left;
-            bxkq(&node->_Myval);
+            ReleaseStringStorage(&node->_Myval);
             NativeMemory.Free(node);
             node = left;
         }
     }
 
-    internal static unsafe void ctgl(std.zw* tree)
+    internal static unsafe void ClearTree(std.zw* tree)
     {
         std.zv* head = tree->_Myhead;
         EraseTree(head->_Parent);
@@ -461,43 +461,43 @@ internal partial class Module1
         tree->_Mysize = 0ul;
     }
 
-    internal static unsafe void ctee(std.wn* container)
+    internal static unsafe void DestroyTree(std.wn* container)
     {
         std.zw* tree = (std.zw*)container;
-        ctgl(tree);
+        ClearTree(tree);
         NativeMemory.Free(tree->_Myhead);
         tree->_Myhead = null;
-        ctud(&tree->_Base);
+        OrphanAllIterators(&tree->_Base);
     }
 
-    internal static unsafe ulong ctci(std.vi* vector)
+    internal static unsafe ulong VectorSize(std.vi* vector)
     {
         return (ulong)(vector->_Mylast - vector->_Myfirst);
     }
 
-    internal static unsafe ulong ctii(std.vi* vector)
+    internal static unsafe ulong VectorCapacity(std.vi* vector)
     {
         return (ulong)(vector->_Myend - vector->_Myfirst);
     }
 
-    internal static unsafe ulong cthk(std.vi* vector)
+    internal static unsafe ulong VectorUnusedCapacity(std.vi* vector)
     {
         return (ulong)(vector->_Myend - vector->_Mylast);
     }
 
-    internal static unsafe ulong cthl(std.vi* vector)
+    internal static unsafe ulong VectorMaxSize(std.vi* vector)
     {
         return GetMaxAllocationSize(null);
     }
 
-    internal static unsafe void ctho(std.vi* vector)
+    internal static unsafe void ThrowVectorTooLong(std.vi* vector)
     {
         throw new InvalidOperationException("vector too long");
     }
 
-    internal static unsafe void cthn(std.vi* vector, ulong capacity)
+    internal static unsafe void ReallocateVector(std.vi* vector, ulong capacity)
     {
-        ulong size = ctci(vector);
+        ulong size = VectorSize(vector);
         long* block = (long*)NativeMemory.Alloc((nuint)capacity, sizeof(long));
         memcpy(block, vector->_Myfirst, size * sizeof(long));
         NativeMemory.Free(vector->_Myfirst);
@@ -506,47 +506,47 @@ internal partial class Module1
         vector->_Myend = block + capacity;
     }
 
-    internal static unsafe FIX8.MessageBase** ctmi(ulong count, void* hint)
+    internal static unsafe FIX8.MessageBase** AllocateMessageBlock(ulong count, void* hint)
     {
         return (FIX8.MessageBase**)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(void*)));
     }
 
-    internal static unsafe std.zv* ctmk(ulong count, void* hint)
+    internal static unsafe std.zv* AllocateTreeNodes(ulong count, void* hint)
     {
         return (std.zv*)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(std.zv)));
     }
 
-    internal static unsafe FIX8.MessageBase** ctoz(FIX8.MessageBase** value)
+    internal static unsafe FIX8.MessageBase** ForwardMessage(FIX8.MessageBase** value)
     {
         return value;
     }
 
-    internal static unsafe FIX8.MessageBase** ctpb(FIX8.MessageBase** value)
+    internal static unsafe FIX8.MessageBase** ForwardMessageRange(FIX8.MessageBase** value)
     {
         return value;
     }
 
-    internal static unsafe void ctpa(std.yx* allocator, FIX8.MessageBase** where, FIX8.MessageBase** value)
+    internal static unsafe void ConstructMessagePointer(std.yx* allocator, FIX8.MessageBase** where, FIX8.MessageBase** value)
     {
         *where = *value;
     }
 
-    internal static unsafe void ctpc(std.yx* allocator, FIX8.MessageBase** where, FIX8.MessageBase** value)
+    internal static unsafe void ConstructMessageRangePointer(std.yx* allocator, FIX8.MessageBase** where, FIX8.MessageBase** value)
     {
         *where = *value;
     }
 
-    internal static unsafe void ctvm(void* p)
+    internal static unsafe void FreeRawMemory(void* p)
     {
         NativeMemory.Free(p);
     }
 
-    internal static unsafe void* ctvr(ulong size)
+    internal static unsafe void* AllocateMarshalBuffer(ulong size)
     {
         return NativeMemory.Alloc((nuint)size);
     }
 
-    internal static unsafe void ctvl(sbyte* buffer)
+    internal static unsafe void FreeMarshalBuffer(sbyte* buffer)
     {
         NativeMemory.Free(buffer);
     }

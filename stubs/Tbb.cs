@@ -8,18 +8,18 @@ using System.Threading;
 internal partial class Module1
 {
     // Detached: the thread runs on by itself and the object no longer names it.
-    internal static unsafe void ctwr(tbb.@internal.tbb_thread_v3* thread)
+    internal static unsafe void DetachThread(tbb.@internal.tbb_thread_v3* thread)
     {
         thread->_Handle = 0ul;
         thread->_Id = 0u;
     }
 
     // TBB's construct hook only tells a profiler; the zeroed flag is the state.
-    internal static unsafe void ctwz(tbb.spin_mutex* mutex)
+    internal static unsafe void InternalConstructSpinMutex(tbb.spin_mutex* mutex)
     {
     }
 
-    internal static unsafe void crmr(tbb.spin_mutex* mutex)
+    internal static unsafe void AcquireSpinMutex(tbb.spin_mutex* mutex)
     {
         while (Interlocked.CompareExchange(ref mutex->_Flag, (byte)1, (byte)0) != 0)
         {
@@ -27,7 +27,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ctge(FIX8.wj* holder)
+    internal static unsafe void ReleaseScopedLock(FIX8.wj* holder)
     {
         if (holder->_Mutex != null)
         {
@@ -36,60 +36,60 @@ internal partial class Module1
         holder->_Mutex = null;
     }
 
-    internal static unsafe int* ctle(int* location)
+    internal static unsafe int* IntStoreAddress(int* location)
     {
         return location;
     }
 
-    internal static int ctlf(int value)
+    internal static int IntToBits(int value)
     {
         return value;
     }
 
-    internal static unsafe sbyte* ctlm(bool* flag)
+    internal static unsafe sbyte* FlagLoadAddress(bool* flag)
     {
         return (sbyte*)flag;
     }
 
-    internal static unsafe sbyte* ctlu(bool* flag)
+    internal static unsafe sbyte* FlagStoreAddress(bool* flag)
     {
         return (sbyte*)flag;
     }
 
-    internal static bool ctln(sbyte value)
+    internal static bool FlagFromBits(sbyte value)
     {
         return value != 0;
     }
 
-    internal static sbyte ctlv(bool value)
+    internal static sbyte FlagToBits(bool value)
     {
         return value ? (sbyte)1 : (sbyte)0;
     }
 
-    internal static unsafe void ctnc(int* location, int value)
+    internal static unsafe void AtomicStoreInt(int* location, int value)
     {
         Volatile.Write(ref *location, value);
     }
 
-    internal static unsafe void ctnf(sbyte* location, sbyte value)
+    internal static unsafe void AtomicStoreSByte(sbyte* location, sbyte value)
     {
         Volatile.Write(ref *location, value);
     }
 
-    internal static unsafe sbyte ctne(sbyte* location)
+    internal static unsafe sbyte AtomicLoadSByte(sbyte* location)
     {
         return Volatile.Read(ref *location);
     }
 
     // The slots follow the page's two header fields; the queue is the concurrent_queue_base_v3.
-    internal static unsafe void* ctfy(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* page, ulong index)
+    internal static unsafe void* GetQueueSlot(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* page, ulong index)
     {
         return (byte*)(page + 1) + index * ((tbb.@internal.concurrent_queue_base_v3*)queue)->_ItemSize;
     }
 
     // Each push claims its slot before it copies, so pushes from several threads never share one.
     // Every queue copies its items through its own _CopyItem, as TBB's queues do.
-    internal static unsafe bool ctwm(tbb.@internal.concurrent_queue_base_v3* queue, void* src)
+    internal static unsafe bool PushIfNotFull(tbb.@internal.concurrent_queue_base_v3* queue, void* src)
     {
         ulong index;
         do
@@ -108,32 +108,32 @@ internal partial class Module1
     // The string queue's item copy: the slot gets its own copy of the text, as std::string copies.
     internal static unsafe void CopyStringItem(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src)
     {
-        std.jv* slot = (std.jv*)ctfy(queue, dst, index);
+        std.jv* slot = (std.jv*)GetQueueSlot(queue, dst, index);
         *slot = default;
         AssignString(slot, (std.jv*)src);
     }
 
-    internal static void ctwu(tbb.@internal.exception_id eid)
+    internal static void ThrowTbbException(tbb.@internal.exception_id eid)
     {
         throw new InvalidOperationException("tbb exception id " + (int)eid);
     }
 
-    internal static unsafe void* ctwt(ulong size)
+    internal static unsafe void* AllocateViaHandler(ulong size)
     {
         return NativeMemory.Alloc((nuint)size);
     }
 
-    internal static unsafe void ctwx(void* pointer)
+    internal static unsafe void DeallocateViaHandler(void* pointer)
     {
         NativeMemory.Free(pointer);
     }
 
-    internal static unsafe void* ctww(ulong n, ulong size, void* hint)
+    internal static unsafe void* AllocateCacheAligned(ulong n, ulong size, void* hint)
     {
         return NativeMemory.AlignedAlloc((nuint)checked(n * size), 128);
     }
 
-    internal static unsafe void ctwv(void* pointer)
+    internal static unsafe void FreeCacheAligned(void* pointer)
     {
         NativeMemory.AlignedFree(pointer);
     }

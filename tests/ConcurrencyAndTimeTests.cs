@@ -100,7 +100,7 @@ public unsafe class ConcurrencyAndTimeTests
         std.jv text = Native.Jv("queued past the short buffer");
         Assert.True(Module1.TryPush((tbb.wc*)&textQueue, &text));
         var queued = (std.jv*)(textPage + 1);
-        Assert.True(Module1.bxks(queued) != Module1.bxks(&text));
+        Assert.True(Module1.GetCString(queued) != Module1.GetCString(&text));
         Module1.DestroyString(&text, 0);
         Assert.Equal("queued past the short buffer", Native.Text(queued));
         Assert.False(Module1.TryPush((tbb.wc*)&textQueue, &text));

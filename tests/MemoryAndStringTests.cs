@@ -111,7 +111,7 @@ public unsafe class MemoryAndStringTests
         Assert.False(Module1.EqualsString(&text, Native.CString("Fi")));
         Assert.True(Module1.EqualsIgnoreCase(&text, Native.CString("FIX")));
         Assert.False(Module1.EqualsIgnoreCase(&text, Native.CString("FIY")));
-        Assert.True(Module1.GetStreamBufferText((std.CompareOperand*)&text) == Module1.bxks(&text));
+        Assert.True(Module1.GetStreamBufferText((std.CompareOperand*)&text) == Module1.GetCString(&text));
         Assert.True(Module1.GetNodeKey(null, (std.pz*)&text) == &text);
     }
 
@@ -139,7 +139,7 @@ public unsafe class MemoryAndStringTests
         std.jv text = Native.Jv("a text longer than sixteen");
         Assert.True(Module1.DestroyString(&text, 0) == &text);
         Assert.Equal(0ul, text._Mysize);
-        Assert.Equal("", new string(Module1.bxks(&text)));
+        Assert.Equal("", new string(Module1.GetCString(&text)));
 
         std.jv* owned = (std.jv*)NativeMemory.AllocZeroed((nuint)sizeof(std.jv));
         *owned = Native.Jv("a text longer than sixteen");

@@ -17,13 +17,13 @@ internal static unsafe class Native
     {
         std.jv text = default;
         Module1.ResizeBuffer(&text, (ulong)value.Length);
-        Module1.CopyBytes(Module1.bxks(&text), CString(value), (ulong)value.Length);
+        Module1.CopyBytes(Module1.GetCString(&text), CString(value), (ulong)value.Length);
         return text;
     }
 
     internal static string Text(std.jv* text)
     {
-        return new string(Module1.bxks(text), 0, (int)text->_Mysize);
+        return new string(Module1.GetCString(text), 0, (int)text->_Mysize);
     }
 
     // Starts body on each thread index at the same moment and waits until all have finished.

@@ -71,7 +71,7 @@ public unsafe class TraitsAndErrorsTests
     [Fact]
     public void ConditionsCompareEqualOnlyWithinOneCategory()
     {
-        std.error_category* generic = Module1.bqwj(), system = Module1.bqwk();
+        std.error_category* generic = Module1.GetGenericCategory(), system = Module1.GetSystemCategory();
         std.error_condition a, b, c, d;
         Assert.True(Module1.MakeErrorCondition(generic, &a, 5) == &a);
         Module1.MakeErrorCondition(generic, &b, 5);
@@ -80,7 +80,7 @@ public unsafe class TraitsAndErrorsTests
         Assert.True(Module1.ErrorConditionsEqual(&a, &b));
         Assert.False(Module1.ErrorConditionsEqual(&a, &c));
         Assert.False(Module1.ErrorConditionsEqual(&a, &d));
-        Assert.True(Module1.ErrorCategoriesEqual(generic, Module1.bqwj()));
+        Assert.True(Module1.ErrorCategoriesEqual(generic, Module1.GetGenericCategory()));
         Assert.False(Module1.ErrorCategoriesEqual(generic, system));
 
         std.error_code code = new std.error_code { _Myval = 5, _Mycat = system };
@@ -95,9 +95,9 @@ public unsafe class TraitsAndErrorsTests
         std.error_condition known, unknown;
         Module1.MakeSystemErrorCondition(null, &known, 2);
         Module1.MakeSystemErrorCondition(null, &unknown, 100000);
-        Assert.True(known._Mycat == Module1.bqwj());
+        Assert.True(known._Mycat == Module1.GetGenericCategory());
         Assert.Equal(2, known._Myval);
-        Assert.True(unknown._Mycat == Module1.bqwk());
+        Assert.True(unknown._Mycat == Module1.GetSystemCategory());
         Assert.Equal(100000, unknown._Myval);
     }
 
@@ -138,11 +138,11 @@ public unsafe class TraitsAndErrorsTests
             Assert.Equal(0ul, error._Reason._Myres);
         }
 
-        std.error_category* generic = Module1.bqwj();
+        std.error_category* generic = Module1.GetGenericCategory();
         Module1.DestroyGenericCategory((std._Generic_error_category*)generic);
         Module1.DestroyIostreamCategory((std._Iostream_error_category*)generic);
-        Module1.DestroySystemCategory((std._System_error_category*)Module1.bqwk());
-        Assert.True(Module1.bqwj() == generic);
+        Module1.DestroySystemCategory((std._System_error_category*)Module1.GetSystemCategory());
+        Assert.True(Module1.GetGenericCategory() == generic);
     }
 
     [Fact]
