@@ -19,7 +19,7 @@ internal static unsafe class Program
             Console.WriteLine($"MakeSystemErrorCondition({errno}) = {condition._Myval}, {category} category");
         }
 
-        std.jv text = MakeString("fix");
+        std.basic_string text = MakeString("fix");
         sbyte* other = (sbyte*)Marshal.StringToHGlobalAnsi("FIX");
         Console.WriteLine($"\"fix\": EqualsString(FIX) = {Module1.EqualsString(&text, other)}, EqualsIgnoreCase(FIX) = {Module1.EqualsIgnoreCase(&text, other)}");
         Module1.ResizeBuffer(&text, 2);
@@ -32,16 +32,16 @@ internal static unsafe class Program
         Console.WriteLine($"RouteMessage(NewOrderSingle) = {Module1.RouteMessage(null, &order)}");
 
         XmlElement element = new XmlElement { _Xml = (sbyte*)Marshal.StringToHGlobalAnsi("<session port=\"9880\"/>") };
-        std.jv tag = MakeString("port");
+        std.basic_string tag = MakeString("port");
         Console.WriteLine($"GetConfigUInt(port) = {Module1.GetConfigUInt(null, &element, &tag, 0)}");
         Module1.DestroyString(&tag, 0);
         Marshal.FreeHGlobal((IntPtr)element._Xml);
         Marshal.FreeHGlobal((IntPtr)other);
     }
 
-    private static std.jv MakeString(string value)
+    private static std.basic_string MakeString(string value)
     {
-        std.jv text = default;
+        std.basic_string text = default;
         Module1.ResizeBuffer(&text, (ulong)value.Length);
         for (int i = 0; i < value.Length; i++)
         {

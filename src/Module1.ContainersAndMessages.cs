@@ -180,7 +180,7 @@ internal unsafe partial class Module1 {
         DestroyRouter((FIX8.FIX44.caltatra44_Router*)client);
     }
 
-    internal static void ResizeBuffer(std.jv* text, ulong newSize) {
+    internal static void ResizeBuffer(std.basic_string* text, ulong newSize) {
         // Any characters added when the string grows are filled with zero.
         ResizeString(text, newSize, (sbyte)0);
     }
@@ -242,7 +242,7 @@ internal unsafe partial class Module1 {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool TryPush(tbb.wc* queue, std.jv* source) {
+    internal static bool TryPush(tbb.wc* queue, std.basic_string* source) {
         // The queue receives the address of source, not a copy of the string. source must stay
         // valid for the whole call.
         return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
@@ -294,24 +294,24 @@ internal unsafe partial class Module1 {
         return !PxIteratorsEqual(left, right);
     }
 
-    internal static msclr.interop.details.ezm* AllocateBuffer(msclr.interop.details.ezm* holder, ulong size) {
+    internal static msclr.interop.details.char_buffer* AllocateBuffer(msclr.interop.details.char_buffer* holder, ulong size) {
         // The holder takes the new buffer. Any buffer it held before is not freed here.
         sbyte* buffer = (sbyte*)AllocateMarshalBuffer(size);
         *(sbyte**)holder = buffer;
         return holder;
     }
 
-    internal static void FreeBuffer(msclr.interop.details.ezm* holder) {
+    internal static void FreeBuffer(msclr.interop.details.char_buffer* holder) {
         // Frees whatever pointer the holder currently has. After ReleaseBuffer that pointer is
         // null.
         FreeMarshalBuffer(*(sbyte**)holder);
     }
 
-    internal static sbyte* GetBuffer(msclr.interop.details.ezm* holder) {
+    internal static sbyte* GetBuffer(msclr.interop.details.char_buffer* holder) {
         return *(sbyte**)holder;
     }
 
-    internal static sbyte* ReleaseBuffer(msclr.interop.details.ezm* holder) {
+    internal static sbyte* ReleaseBuffer(msclr.interop.details.char_buffer* holder) {
         sbyte* buffer = *(sbyte**)holder;
         *(sbyte**)holder = null;
         return buffer;
@@ -340,10 +340,10 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ClearNodes(std.xm* container) {
-        ClearTree((std.zw*)container);
+        ClearTree((std._Tree_val*)container);
     }
 
-    internal static std.jv* AssignString(std.jv* target, std.jv* right) {
+    internal static std.basic_string* AssignString(std.basic_string* target, std.basic_string* right) {
         return AssignSubstring(target, right, 0ul, npos);
     }
 
@@ -371,7 +371,7 @@ internal unsafe partial class Module1 {
         FreeCacheAligned((void*)pointer);
     }
 
-    internal static void ReserveCapacity(std.vi* vector, ulong count) {
+    internal static void ReserveCapacity(std.vector* vector, ulong count) {
         // The reserve only happens when VectorUnusedCapacity(vector) is below count. The new size asked of
         // CalculateGrowth is the current VectorSize(vector) plus count. ThrowVectorTooLong runs first, whenever fewer
         // than count elements fit within VectorMaxSize(vector).
@@ -416,7 +416,7 @@ internal unsafe partial class Module1 {
         return container;
     }
 
-    internal static std.jv* GetNodeValue(std.wn* container, std.zv* node) {
+    internal static std.basic_string* GetNodeValue(std.wn* container, std._Tree_node* node) {
         return GetNodeKey(container, GetTreeNodeValue(node));
     }
 
@@ -433,7 +433,7 @@ internal unsafe partial class Module1 {
         return node;
     }
 
-    internal static std.px* InsertRange(std.px* iterator, std.zv* node, std.aac* list) {
+    internal static std.px* InsertRange(std.px* iterator, std._Tree_node* node, std.aac* list) {
         ConstructVectorIterator((std.qb*)iterator, node, list);
         return iterator;
     }
@@ -442,16 +442,16 @@ internal unsafe partial class Module1 {
         return PassThroughValueBase(value);
     }
 
-    internal static tbb.wc.destroyer* CreateStringDestroyer(tbb.wc.destroyer* destroyer, std.jv* value) {
+    internal static tbb.wc.destroyer* CreateStringDestroyer(tbb.wc.destroyer* destroyer, std.basic_string* value) {
         // ReturnNoCopy runs on the destroyer before the string pointer is stored into it.
         ReturnNoCopy((tbb.@internal.no_copy*)destroyer);
-        *(std.jv**)destroyer = value;
+        *(std.basic_string**)destroyer = value;
         return destroyer;
     }
 
     internal static void DestroyStringHolder(tbb.wc.destroyer* destroyer) {
         // Flags 0 destroys the string's contents but leaves the memory it lives in to its owner.
-        DestroyString(*(std.jv**)destroyer, 0u);
+        DestroyString(*(std.basic_string**)destroyer, 0u);
     }
 
     internal static tbb.wh.destroyer* CreateMessageDestroyer(tbb.wh.destroyer* destroyer, FIX8.Message** value) {
@@ -488,7 +488,7 @@ internal unsafe partial class Module1 {
         return target;
     }
 
-    internal static void* DestroyString(std.jv* text, uint flags) {
+    internal static void* DestroyString(std.basic_string* text, uint flags) {
         ReleaseStringStorage(text);
         // With bit 0 of flags set, the string object is freed after its contents are destroyed.
         // With flags at 0, only the contents are released and the caller keeps the storage.
@@ -517,7 +517,7 @@ internal unsafe partial class Module1 {
         FreeNodes((std.yi*)allocator, pointer, count);
     }
 
-    internal static ulong CalculateGrowth(std.vi* vector, ulong count) {
+    internal static ulong CalculateGrowth(std.vector* vector, ulong count) {
         // Growth is half again the current capacity: capacity 10 gives 15. If VectorMaxSize(vector) minus
         // half the capacity is below the capacity, that step is dropped and grown starts at 0. In
         // every case the result is raised to at least count: capacity 10 with count 40 gives 40.
@@ -538,7 +538,7 @@ internal unsafe partial class Module1 {
         return *(FIX8.FIXReader**)holder;
     }
 
-    internal static std.jv* GetNodeKey(std.wn* container, std.pz* value) {
+    internal static std.basic_string* GetNodeKey(std.wn* container, std.pz* value) {
         return CastToString(value);
     }
 
@@ -579,25 +579,25 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.xm* InitializeBase(std.xm* container, std.zu* allocator) {
-        ConstructTree((std.zw*)container, allocator);
+        ConstructTree((std._Tree_val*)container, allocator);
         return container;
     }
 
-    internal static std.acq* InitializeNodeBase(std.zw* owner, std.acq* node) {
+    internal static std.acq* InitializeNodeBase(std._Tree_val* owner, std.acq* node) {
         // This too passes through an identity call and leaves the node as it was.
         ClearNodeBase(node);
         return node;
     }
 
-    internal static void DeallocateNodeList(std.acq* allocator, std.zv* pointer, ulong count) {
+    internal static void DeallocateNodeList(std.acq* allocator, std._Tree_node* pointer, ulong count) {
         DeallocateNode((std.adp*)allocator, pointer, count);
     }
 
-    internal static std.zv** GetNodePointer(std.zv* node) {
-        return (std.zv**)node;
+    internal static std._Tree_node** GetNodePointer(std._Tree_node* node) {
+        return (std._Tree_node**)node;
     }
 
-    internal static std.qc* InsertNodeRange(std.qc* iterator, std.zv* node, std.aac* list) {
+    internal static std.qc* InsertNodeRange(std.qc* iterator, std._Tree_node* node, std.aac* list) {
         InsertRange((std.px*)iterator, node, list);
         return iterator;
     }
@@ -624,12 +624,12 @@ internal unsafe partial class Module1 {
         return node;
     }
 
-    internal static void DeallocateNode(std.adp* allocator, std.zv* pointer, ulong count) {
+    internal static void DeallocateNode(std.adp* allocator, std._Tree_node* pointer, ulong count) {
         // As in FreeNodes, count is not read.
         delete((void*)pointer);
     }
 
-    internal static std.zv* FindLeftmostNode(std.zv* node) {
+    internal static std._Tree_node* FindLeftmostNode(std._Tree_node* node) {
         // Walks down one link per step until the flag byte of the next node reads nonzero, and
         // returns the last node whose flag was zero. The caller must pass a real node whose chain
         // ends at a node with a nonzero flag; otherwise the loop never stops.
@@ -639,7 +639,7 @@ internal unsafe partial class Module1 {
         return node;
     }
 
-    internal static std.zv* FindRightmostNode(std.zv* node) {
+    internal static std._Tree_node* FindRightmostNode(std._Tree_node* node) {
         // Mirror of FindLeftmostNode, but it follows the link stored in the node's first field.
         // GetNodePointer reinterprets the node itself, so that field must hold the link.
         while (*GetIsNil(*GetNodePointer(node)) == 0) {
@@ -658,11 +658,11 @@ internal unsafe partial class Module1 {
         return adapter;
     }
 
-    internal static std.zv* AllocateNode(std.acq* allocator, ulong count) {
+    internal static std._Tree_node* AllocateNode(std.acq* allocator, ulong count) {
         return AllocateNodeBase((std.adp*)allocator, count);
     }
 
-    internal static std.zv* AllocateNodeBase(std.adp* allocator, ulong count) {
+    internal static std._Tree_node* AllocateNodeBase(std.adp* allocator, ulong count) {
         return AllocateTreeNodes(count, null);
     }
 
@@ -670,14 +670,14 @@ internal unsafe partial class Module1 {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool EqualsIgnoreCase(std.jv* lhs, sbyte* rhs) {
+    internal static bool EqualsIgnoreCase(std.basic_string* lhs, sbyte* rhs) {
         // A zero result from _stricmp means the strings match ignoring case. rhs must be a
         // null-terminated string.
         return _stricmp(GetCString(lhs), rhs) == 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool EqualsString(std.jv* left, sbyte* right) {
+    internal static bool EqualsString(std.basic_string* left, sbyte* right) {
         // Exact comparison, so case matters, unlike EqualsIgnoreCase.
         return CompareString(left, right) == 0;
     }
@@ -689,7 +689,7 @@ internal unsafe partial class Module1 {
         return holder;
     }
 
-    internal static uint GetConfigUInt(FIX8.Configuration* configuration, XmlElement* from, std.jv* tag, uint def) {
+    internal static uint GetConfigUInt(FIX8.Configuration* configuration, XmlElement* from, std.basic_string* tag, uint def) {
         uint result;
         // With no element to read from, def is returned unchanged. configuration is not read on
         // either path.
@@ -702,7 +702,7 @@ internal unsafe partial class Module1 {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool GetConfigBool(FIX8.Configuration* configuration, XmlElement* from, std.jv* tag, [MarshalAs(UnmanagedType.U1)] bool def) {
+    internal static bool GetConfigBool(FIX8.Configuration* configuration, XmlElement* from, std.basic_string* tag, [MarshalAs(UnmanagedType.U1)] bool def) {
         bool result;
         // Same null fallback to def as GetConfigUInt.
         if (from != null) {
@@ -867,7 +867,7 @@ internal unsafe partial class Module1 {
         return value;
     }
 
-    internal static std.jv* CastToString(std.pz* value) {
-        return (std.jv*)value;
+    internal static std.basic_string* CastToString(std.pz* value) {
+        return (std.basic_string*)value;
     }
 }

@@ -261,12 +261,12 @@ internal partial class Module1
         return (sbyte*)(*(long*)realm + idx);
     }
 
-    internal static unsafe std.jv* GetElementAtIndex(FIX8.RealmBase* realm, int idx)
+    internal static unsafe std.basic_string* GetElementAtIndex(FIX8.RealmBase* realm, int idx)
     {
         // Elements are 40 bytes apart, so idx 3 gives base + 120. Because 40L is a long, idx is
         // widened before the multiply and large indexes cannot overflow int; idx 60,000,000 gives
         // 2,400,000,000 instead of wrapping negative.
-        return (std.jv*)(*(long*)realm + idx * 40L);
+        return (std.basic_string*)(*(long*)realm + idx * 40L);
     }
 
     internal static unsafe int* GetIntAtIndex(FIX8.RealmBase* realm, int idx)
@@ -480,9 +480,9 @@ internal partial class Module1
 
     internal static unsafe void DisposePz(std.pz* value)
     {
-        // The value is passed at the same address as a std.jv, so std.pz must begin with that
+        // The value is passed at the same address as a std.basic_string, so std.pz must begin with that
         // layout.
-        ReleaseStringStorage((std.jv*)value);
+        ReleaseStringStorage((std.basic_string*)value);
     }
 
     internal static unsafe void DisposePw(std.pw* value)

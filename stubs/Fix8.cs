@@ -158,17 +158,17 @@ internal partial class Module1
     internal static extern unsafe int clock_gettime(int clock, FIX8.timespec* ts);
 
     // The element's attribute named by tag, or null when it has none.
-    private static unsafe string GetAttribute(XmlElement* from, std.jv* tag)
+    private static unsafe string GetAttribute(XmlElement* from, std.basic_string* tag)
     {
         return System.Xml.Linq.XElement.Parse(new string(from->_Xml)).Attribute(new string(GetCString(tag)))?.Value;
     }
 
-    internal static unsafe uint FindAttrUInt(XmlElement* from, std.jv* tag, uint def)
+    internal static unsafe uint FindAttrUInt(XmlElement* from, std.basic_string* tag, uint def)
     {
         return uint.TryParse(GetAttribute(from, tag), out uint value) ? value : def;
     }
 
-    internal static unsafe bool FindAttrBool(XmlElement* from, std.jv* tag, bool def)
+    internal static unsafe bool FindAttrBool(XmlElement* from, std.basic_string* tag, bool def)
     {
         string value = GetAttribute(from, tag);
         if (value == null)
@@ -253,7 +253,7 @@ namespace FIX8
     public struct f8Exception
     {
         public std.exception _Base;
-        public std.jv _Reason;
+        public std.basic_string _Reason;
     }
     public struct FieldOffset
     {

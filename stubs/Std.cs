@@ -178,7 +178,7 @@ internal partial class Module1
         self->_Ptr = _Parg;
     }
 
-    internal static unsafe void ConstructVectorIterator(std.qb* self, std.zv* _Pnode, std.aac* _Plist)
+    internal static unsafe void ConstructVectorIterator(std.qb* self, std._Tree_node* _Pnode, std.aac* _Plist)
     {
         Attach(&self->_Base, (std._Container_base12*)_Plist);
         self->_Ptr = _Pnode;
@@ -231,26 +231,26 @@ internal partial class Module1
         return it->_Ptr;
     }
 
-    internal static unsafe sbyte* GetCString(std.jv* text)
+    internal static unsafe sbyte* GetCString(std.basic_string* text)
     {
         return text->_Myres < 16ul ? text->_Bx : *(sbyte**)text->_Bx;
     }
 
-    // ContainerBase has the layout of a jv.
+    // ContainerBase has the layout of a basic_string.
     internal static unsafe sbyte* GetCString(std.ContainerBase* text)
     {
-        return GetCString((std.jv*)text);
+        return GetCString((std.basic_string*)text);
     }
 
     // As C++'s compare: the common length first, then the shorter string is less.
-    internal static unsafe int CompareString(std.jv* text, sbyte* right)
+    internal static unsafe int CompareString(std.basic_string* text, sbyte* right)
     {
         ulong length = strlen(right);
         int order = memcmp(GetCString(text), right, Math.Min(text->_Mysize, length));
         return order != 0 ? order : text->_Mysize.CompareTo(length);
     }
 
-    internal static unsafe void ReleaseStringStorage(std.jv* text)
+    internal static unsafe void ReleaseStringStorage(std.basic_string* text)
     {
         if (text->_Myres >= 16ul)
         {
@@ -262,7 +262,7 @@ internal partial class Module1
         text->_Myres = 0ul;
     }
 
-    internal static unsafe void ResizeString(std.jv* text, ulong n, sbyte ch)
+    internal static unsafe void ResizeString(std.basic_string* text, ulong n, sbyte ch)
     {
         if (n >= 16ul && n > text->_Myres)
         {
@@ -284,7 +284,7 @@ internal partial class Module1
         text->_Mysize = n;
     }
 
-    internal static unsafe std.jv* AssignSubstring(std.jv* self, std.jv* right, ulong roff, ulong count)
+    internal static unsafe std.basic_string* AssignSubstring(std.basic_string* self, std.basic_string* right, ulong roff, ulong count)
     {
         if (roff > right->_Mysize)
         {
@@ -417,45 +417,45 @@ internal partial class Module1
         OrphanAllIterators((std._Container_base12*)self);
     }
 
-    internal static unsafe std.zv** GetLeftLink(std.zv* node)
+    internal static unsafe std._Tree_node** GetLeftLink(std._Tree_node* node)
     {
         return &node->_Left;
     }
 
-    internal static unsafe sbyte* GetIsNil(std.zv* node)
+    internal static unsafe sbyte* GetIsNil(std._Tree_node* node)
     {
         return &node->_Isnil;
     }
 
-    internal static unsafe std.pz* GetTreeNodeValue(std.zv* node)
+    internal static unsafe std.pz* GetTreeNodeValue(std._Tree_node* node)
     {
         return (std.pz*)&node->_Myval;
     }
 
-    internal static unsafe void ConstructTree(std.zw* tree, std.zu* allocator)
+    internal static unsafe void ConstructTree(std._Tree_val* tree, std.zu* allocator)
     {
-        std.zv* head = (std.zv*)NativeMemory.AllocZeroed((nuint)sizeof(std.zv));
+        std._Tree_node* head = (std._Tree_node*)NativeMemory.AllocZeroed((nuint)sizeof(std._Tree_node));
         head->_Isnil = 1;
         head->_Left = head->_Right = head->_Parent = head;
         tree->_Myhead = head;
         tree->_Mysize = 0ul;
     }
 
-    private static unsafe void EraseTree(std.zv* node)
+    private static unsafe void EraseTree(std._Tree_node* node)
     {
         while (node->_Isnil == 0)
         {
             EraseTree(node->_Right);
-            std.zv* left = node->_Left;
+            std._Tree_node* left = node->_Left;
             ReleaseStringStorage(&node->_Myval);
             NativeMemory.Free(node);
             node = left;
         }
     }
 
-    internal static unsafe void ClearTree(std.zw* tree)
+    internal static unsafe void ClearTree(std._Tree_val* tree)
     {
-        std.zv* head = tree->_Myhead;
+        std._Tree_node* head = tree->_Myhead;
         EraseTree(head->_Parent);
         head->_Left = head->_Right = head->_Parent = head;
         tree->_Mysize = 0ul;
@@ -463,39 +463,39 @@ internal partial class Module1
 
     internal static unsafe void DestroyTree(std.wn* container)
     {
-        std.zw* tree = (std.zw*)container;
+        std._Tree_val* tree = (std._Tree_val*)container;
         ClearTree(tree);
         NativeMemory.Free(tree->_Myhead);
         tree->_Myhead = null;
         OrphanAllIterators(&tree->_Base);
     }
 
-    internal static unsafe ulong VectorSize(std.vi* vector)
+    internal static unsafe ulong VectorSize(std.vector* vector)
     {
         return (ulong)(vector->_Mylast - vector->_Myfirst);
     }
 
-    internal static unsafe ulong VectorCapacity(std.vi* vector)
+    internal static unsafe ulong VectorCapacity(std.vector* vector)
     {
         return (ulong)(vector->_Myend - vector->_Myfirst);
     }
 
-    internal static unsafe ulong VectorUnusedCapacity(std.vi* vector)
+    internal static unsafe ulong VectorUnusedCapacity(std.vector* vector)
     {
         return (ulong)(vector->_Myend - vector->_Mylast);
     }
 
-    internal static unsafe ulong VectorMaxSize(std.vi* vector)
+    internal static unsafe ulong VectorMaxSize(std.vector* vector)
     {
         return GetMaxAllocationSize(null);
     }
 
-    internal static unsafe void ThrowVectorTooLong(std.vi* vector)
+    internal static unsafe void ThrowVectorTooLong(std.vector* vector)
     {
         throw new InvalidOperationException("vector too long");
     }
 
-    internal static unsafe void ReallocateVector(std.vi* vector, ulong capacity)
+    internal static unsafe void ReallocateVector(std.vector* vector, ulong capacity)
     {
         ulong size = VectorSize(vector);
         long* block = (long*)NativeMemory.Alloc((nuint)capacity, sizeof(long));
@@ -511,9 +511,9 @@ internal partial class Module1
         return (FIX8.MessageBase**)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(void*)));
     }
 
-    internal static unsafe std.zv* AllocateTreeNodes(ulong count, void* hint)
+    internal static unsafe std._Tree_node* AllocateTreeNodes(ulong count, void* hint)
     {
-        return (std.zv*)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(std.zv)));
+        return (std._Tree_node*)NativeMemory.Alloc((nuint)checked(count * (ulong)sizeof(std._Tree_node)));
     }
 
     internal static unsafe FIX8.MessageBase** ForwardMessage(FIX8.MessageBase** value)
@@ -629,7 +629,7 @@ namespace std
     }
     public struct IteratorHandle { }
     public struct IteratorTag { }
-    public unsafe struct jv
+    public unsafe struct basic_string
     {
         public _Container_base12 _Base;
         public fixed sbyte _Bx[16];
@@ -655,7 +655,7 @@ namespace std
     public unsafe struct MapIteratorBase
     {
         public _Iterator_base12 _Base;
-        public zv* _Ptr;
+        public _Tree_node* _Ptr;
     }
     public unsafe struct MapNode
     {
@@ -697,7 +697,7 @@ namespace std
     public unsafe struct qb
     {
         public _Iterator_base12 _Base;
-        public zv* _Ptr;
+        public _Tree_node* _Ptr;
     }
     public struct qc { }
     public struct qd { }
@@ -710,7 +710,7 @@ namespace std
     public unsafe struct SetIteratorBase
     {
         public _Iterator_base12 _Base;
-        public zv* _Ptr;
+        public _Tree_node* _Ptr;
     }
     public struct StorageHolder { }
     public struct StreamBufferCore { }
@@ -744,7 +744,7 @@ namespace std
     public unsafe struct TreeCursorCore
     {
         public _Iterator_base12 _Base;
-        public zv* _Ptr;
+        public _Tree_node* _Ptr;
     }
     public struct TreeHolder { }
     public struct TreeIterator { }
@@ -762,7 +762,7 @@ namespace std
     public unsafe struct TreeRangeCore
     {
         public _Iterator_base12 _Base;
-        public zv* _Ptr;
+        public _Tree_node* _Ptr;
     }
     public struct ValueHolder { }
     public struct VectorCursor { }
@@ -771,9 +771,9 @@ namespace std
     public unsafe struct VectorStorage
     {
         public _Iterator_base12 _Base;
-        public zv* _Ptr;
+        public _Tree_node* _Ptr;
     }
-    public unsafe struct vi
+    public unsafe struct vector
     {
         public _Container_base12 _Base;
         public long* _Myfirst;
@@ -790,19 +790,19 @@ namespace std
     public struct yx { }
     public struct za { }
     public struct zu { }
-    public unsafe struct zv
+    public unsafe struct _Tree_node
     {
-        public zv* _Right;
-        public zv* _Left;
-        public zv* _Parent;
+        public _Tree_node* _Right;
+        public _Tree_node* _Left;
+        public _Tree_node* _Parent;
         public sbyte _Color;
         public sbyte _Isnil;
-        public jv _Myval;
+        public basic_string _Myval;
     }
-    public unsafe struct zw
+    public unsafe struct _Tree_val
     {
         public _Container_base12 _Base;
-        public zv* _Myhead;
+        public _Tree_node* _Myhead;
         public ulong _Mysize;
     }
     public struct zx { }
@@ -812,7 +812,7 @@ namespace std
 
 namespace msclr.interop.details
 {
-    public unsafe struct ezm
+    public unsafe struct char_buffer
     {
         public sbyte* _Buffer;
     }

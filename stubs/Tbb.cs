@@ -108,9 +108,9 @@ internal partial class Module1
     // The string queue's item copy: the slot gets its own copy of the text, as std::string copies.
     internal static unsafe void CopyStringItem(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src)
     {
-        std.jv* slot = (std.jv*)GetQueueSlot(queue, dst, index);
+        std.basic_string* slot = (std.basic_string*)GetQueueSlot(queue, dst, index);
         *slot = default;
-        AssignString(slot, (std.jv*)src);
+        AssignString(slot, (std.basic_string*)src);
     }
 
     internal static void ThrowTbbException(tbb.@internal.exception_id eid)
@@ -155,7 +155,7 @@ namespace tbb
     {
         public unsafe struct destroyer
         {
-            public std.jv* _Value;
+            public std.basic_string* _Value;
         }
     }
     public struct wh

@@ -95,11 +95,11 @@ public unsafe class ConcurrencyAndTimeTests
         Module1.NoOpDestroy(&destroyer);
         Assert.True(slots[0] == &first);
 
-        var textPage = (tbb.@internal.concurrent_queue_base_v3.page*)NativeMemory.AllocZeroed((nuint)(16 + sizeof(std.jv)));
-        var textQueue = new tbb.@internal.concurrent_queue_base_v3 { _CopyItem = &Module1.CopyStringItem, _Page = textPage, _ItemSize = (ulong)sizeof(std.jv), _Capacity = 1 };
-        std.jv text = Native.Jv("queued past the short buffer");
+        var textPage = (tbb.@internal.concurrent_queue_base_v3.page*)NativeMemory.AllocZeroed((nuint)(16 + sizeof(std.basic_string)));
+        var textQueue = new tbb.@internal.concurrent_queue_base_v3 { _CopyItem = &Module1.CopyStringItem, _Page = textPage, _ItemSize = (ulong)sizeof(std.basic_string), _Capacity = 1 };
+        std.basic_string text = Native.BasicString("queued past the short buffer");
         Assert.True(Module1.TryPush((tbb.wc*)&textQueue, &text));
-        var queued = (std.jv*)(textPage + 1);
+        var queued = (std.basic_string*)(textPage + 1);
         Assert.True(Module1.GetCString(queued) != Module1.GetCString(&text));
         Module1.DestroyString(&text, 0);
         Assert.Equal("queued past the short buffer", Native.Text(queued));
@@ -177,7 +177,7 @@ public unsafe class ConcurrencyAndTimeTests
     public void ConfigurationReadsAttributesFromTheElement()
     {
         XmlElement element = Element("<session port=\"9880\" reset=\"TRUE\" login=\"no\" retry=\"1\"/>");
-        std.jv port = Native.Jv("port"), reset = Native.Jv("reset"), login = Native.Jv("login"), retry = Native.Jv("retry");
+        std.basic_string port = Native.BasicString("port"), reset = Native.BasicString("reset"), login = Native.BasicString("login"), retry = Native.BasicString("retry");
         Assert.Equal(9880u, Module1.GetConfigUInt(null, &element, &port, 7));
         Assert.True(Module1.GetConfigBool(null, &element, &reset, false));
         Assert.True(Module1.GetConfigBool(null, &element, &retry, false));
@@ -188,7 +188,7 @@ public unsafe class ConcurrencyAndTimeTests
     public void ConfigurationFallsBackToTheDefault()
     {
         XmlElement element = Element("<session name=\"abc\"/>");
-        std.jv name = Native.Jv("name"), absent = Native.Jv("absent");
+        std.basic_string name = Native.BasicString("name"), absent = Native.BasicString("absent");
         Assert.Equal(7u, Module1.GetConfigUInt(null, &element, &absent, 7));
         Assert.Equal(7u, Module1.GetConfigUInt(null, null, &name, 7));
         Assert.Equal(7u, Module1.GetConfigUInt(null, &element, &name, 7));

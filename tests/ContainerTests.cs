@@ -49,7 +49,7 @@ public unsafe class ContainerTests
         Assert.False(Module1.TreeMapNodesNotEqual((std.PairBase*)&mapCopy, (std.PairBase*)&map));
         Assert.True(mapCopy._Base._Mycont == &container);
 
-        std.zv* treeNode = (std.zv*)NativeMemory.AllocZeroed((nuint)sizeof(std.zv));
+        std._Tree_node* treeNode = (std._Tree_node*)NativeMemory.AllocZeroed((nuint)sizeof(std._Tree_node));
         std.qb range, rangeOther;
         Module1.InsertNodeRange((std.qc*)&range, treeNode, (std.aac*)&container);
         Module1.InsertRange((std.px*)&rangeOther, null, (std.aac*)&container);
@@ -231,19 +231,19 @@ public unsafe class ContainerTests
     [Fact]
     public void TreeStartsEmptyFindsItsEndsAndClearsBackToEmpty()
     {
-        std.zw tree = default;
+        std._Tree_val tree = default;
         Assert.True(Module1.ConstructContainer((std.wn*)&tree, null, null) == (std.wn*)&tree);
-        std.zv* head = tree._Myhead;
+        std._Tree_node* head = tree._Myhead;
         Assert.True(head->_Isnil == 1 && head->_Parent == head && head->_Left == head && head->_Right == head);
         Assert.Equal(0ul, tree._Mysize);
 
-        std.zv* root = Module1.AllocateNode(null, 1);
-        std.zv* left = Module1.AllocateNode(null, 1);
-        std.zv* right = Module1.AllocateNode(null, 1);
+        std._Tree_node* root = Module1.AllocateNode(null, 1);
+        std._Tree_node* left = Module1.AllocateNode(null, 1);
+        std._Tree_node* right = Module1.AllocateNode(null, 1);
         foreach (IntPtr p in new[] { (IntPtr)root, (IntPtr)left, (IntPtr)right })
         {
-            std.zv* node = (std.zv*)p;
-            *node = new std.zv { _Left = head, _Right = head, _Parent = root, _Myval = Native.Jv("a value longer than sixteen") };
+            std._Tree_node* node = (std._Tree_node*)p;
+            *node = new std._Tree_node { _Left = head, _Right = head, _Parent = root, _Myval = Native.BasicString("a value longer than sixteen") };
         }
         root->_Left = left;
         root->_Right = right;
@@ -254,7 +254,7 @@ public unsafe class ContainerTests
         Assert.True(Module1.FindRightmostNode(root) == right);
         Assert.True(*Module1.GetNodePointer(root) == right);
         Assert.True(Module1.GetNodeAddress((std.yh*)root) == (std.yh**)root);
-        std.jv* value = Module1.GetNodeValue((std.wn*)&tree, root);
+        std.basic_string* value = Module1.GetNodeValue((std.wn*)&tree, root);
         Assert.Equal("a value longer than sixteen", Native.Text(value));
 
         Module1.ClearContainer((std.xd*)&tree);
@@ -263,7 +263,7 @@ public unsafe class ContainerTests
         Module1.DisposePw((std.pw*)&tree);
         Assert.True(tree._Myhead == null);
 
-        std.jv text = Native.Jv("a value longer than sixteen");
+        std.basic_string text = Native.BasicString("a value longer than sixteen");
         Module1.DisposePz((std.pz*)&text);
         Assert.Equal(0ul, text._Mysize);
     }

@@ -90,7 +90,7 @@ public unsafe class FieldAndMessageTests
         long* values = stackalloc long[40];
         FIX8.RealmBase realm = new FIX8.RealmBase { _Values = values };
         Assert.True(Module1.GetByteAtIndex(&realm, 3) == (sbyte*)values + 3);
-        Assert.True(Module1.GetElementAtIndex(&realm, 3) == (std.jv*)((byte*)values + 120));
+        Assert.True(Module1.GetElementAtIndex(&realm, 3) == (std.basic_string*)((byte*)values + 120));
         Assert.True(Module1.GetIntAtIndex(&realm, 5) == (int*)values + 5);
         Assert.True(Module1.NullBaseField(null, &realm, 0) == null);
         Assert.Equal(-1, Module1.GetBaseFieldNone(null));

@@ -21,7 +21,7 @@ public unsafe class MemoryAndStringTests
         aligned[255] = 1;
         Module1.DeallocateMemory(null, aligned, 256);
 
-        msclr.interop.details.ezm holder;
+        msclr.interop.details.char_buffer holder;
         Assert.True(Module1.AllocateBuffer(&holder, 8) == &holder);
         Module1.GetBuffer(&holder)[7] = 1;
         Module1.FreeBuffer(&holder);
@@ -64,20 +64,20 @@ public unsafe class MemoryAndStringTests
         Assert.Throws<OverflowException>(() => Module1.AllocateMessages(null, Module1.GetMaxSize(null) + 1));
     }
 
-    private static std.vi Vector(int size)
+    private static std.vector Vector(int size)
     {
         long* block = (long*)NativeMemory.Alloc((nuint)size, 8);
         for (int i = 0; i < size; i++)
         {
             block[i] = i;
         }
-        return new std.vi { _Myfirst = block, _Mylast = block + size, _Myend = block + size };
+        return new std.vector { _Myfirst = block, _Mylast = block + size, _Myend = block + size };
     }
 
     [Fact]
     public void VectorGrowsByHalfOrToTheCountAndKeepsItsElements()
     {
-        std.vi vector = Vector(10);
+        std.vector vector = Vector(10);
         Assert.Equal(15ul, Module1.CalculateGrowth(&vector, 11));
         Assert.Equal(40ul, Module1.CalculateGrowth(&vector, 40));
         Module1.ReserveCapacity(&vector, 1);
@@ -94,7 +94,7 @@ public unsafe class MemoryAndStringTests
     [Fact]
     public void ReservingPastTheMaximumThrows()
     {
-        std.vi* vector = (std.vi*)NativeMemory.Alloc((nuint)sizeof(std.vi));
+        std.vector* vector = (std.vector*)NativeMemory.Alloc((nuint)sizeof(std.vector));
         *vector = Vector(10);
         Assert.Throws<InvalidOperationException>(() => Module1.ReserveCapacity(vector, ulong.MaxValue / 8 - 9));
     }
@@ -102,7 +102,7 @@ public unsafe class MemoryAndStringTests
     [Fact]
     public void StringsResizeAssignAndCompareWithAndWithoutCase()
     {
-        std.jv text = default, source = Native.Jv("Fix");
+        std.basic_string text = default, source = Native.BasicString("Fix");
         Module1.ResizeBuffer(&text, 2);
         Assert.Equal("\0\0", Native.Text(&text));
         Assert.True(Module1.AssignString(&text, &source) == &text);
@@ -118,7 +118,7 @@ public unsafe class MemoryAndStringTests
     [Fact]
     public void LongStringsAndSelfAssignmentKeepTheirText()
     {
-        std.jv text = Native.Jv("0123456789abcdefghij"), copy = default;
+        std.basic_string text = Native.BasicString("0123456789abcdefghij"), copy = default;
         Assert.True(text._Myres >= 20);
         Module1.AssignString(&copy, &text);
         Assert.Equal("0123456789abcdefghij", Native.Text(&copy));
@@ -128,7 +128,7 @@ public unsafe class MemoryAndStringTests
         Assert.True(Module1.EqualsString(&copy, Native.CString("01234")));
         Module1.AssignString(&text, &text);
         Assert.Equal("0123456789abcdefghij", Native.Text(&text));
-        std.jv small = Native.Jv("abc");
+        std.basic_string small = Native.BasicString("abc");
         Module1.AssignString(&small, &small);
         Assert.Equal("abc", Native.Text(&small));
     }
@@ -136,16 +136,16 @@ public unsafe class MemoryAndStringTests
     [Fact]
     public void DestroyStringReleasesTheTextAndWithFlag1TheString()
     {
-        std.jv text = Native.Jv("a text longer than sixteen");
+        std.basic_string text = Native.BasicString("a text longer than sixteen");
         Assert.True(Module1.DestroyString(&text, 0) == &text);
         Assert.Equal(0ul, text._Mysize);
         Assert.Equal("", new string(Module1.GetCString(&text)));
 
-        std.jv* owned = (std.jv*)NativeMemory.AllocZeroed((nuint)sizeof(std.jv));
-        *owned = Native.Jv("a text longer than sixteen");
+        std.basic_string* owned = (std.basic_string*)NativeMemory.AllocZeroed((nuint)sizeof(std.basic_string));
+        *owned = Native.BasicString("a text longer than sixteen");
         Assert.True(Module1.DestroyString(owned, 1) == owned);
 
-        std.jv queued = Native.Jv("a text longer than sixteen");
+        std.basic_string queued = Native.BasicString("a text longer than sixteen");
         tbb.wc.destroyer destroyer;
         Module1.CreateStringDestroyer(&destroyer, &queued);
         Assert.True(destroyer._Value == &queued);

@@ -13,15 +13,15 @@ internal static unsafe class Native
         return text;
     }
 
-    internal static std.jv Jv(string value)
+    internal static std.basic_string BasicString(string value)
     {
-        std.jv text = default;
+        std.basic_string text = default;
         Module1.ResizeBuffer(&text, (ulong)value.Length);
         Module1.CopyBytes(Module1.GetCString(&text), CString(value), (ulong)value.Length);
         return text;
     }
 
-    internal static string Text(std.jv* text)
+    internal static string Text(std.basic_string* text)
     {
         return new string(Module1.GetCString(text), 0, (int)text->_Mysize);
     }

@@ -129,7 +129,7 @@ public unsafe class TraitsAndErrorsTests
         };
         foreach (Action<IntPtr> destroy in fix8)
         {
-            FIX8.f8Exception error = new FIX8.f8Exception { _Reason = Native.Jv("a reason longer than sixteen") };
+            FIX8.f8Exception error = new FIX8.f8Exception { _Reason = Native.BasicString("a reason longer than sixteen") };
             error._Base._What = Native.CString("failed");
             error._Base._DoFree = 1;
             destroy((IntPtr)(&error));
