@@ -182,7 +182,7 @@ internal unsafe partial class Module1 {
 
     internal static void ResizeBuffer(std.basic_string* text, ulong newSize) {
         // Any characters added when the string grows are filled with zero.
-        ResizeString(text, newSize, (sbyte)0);
+        ResizeString(text, newSize, 0);
     }
 
     internal static int StoreInt(tbb.@internal.sw* atomic, int rhs) {
@@ -245,7 +245,7 @@ internal unsafe partial class Module1 {
     internal static bool TryPush(tbb.wc* queue, std.basic_string* source) {
         // The queue receives the address of source, not a copy of the string. source must stay
         // valid for the whole call.
-        return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
+        return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, source);
     }
 
     internal static int GetWaitResult(FIX8.wg* token, FIX8.dthread_cancellation_token* cancellation_token) {
@@ -257,7 +257,7 @@ internal unsafe partial class Module1 {
         // Constructs an 8-byte pointer slot in place, at the address GetQueueSlot picks for this index in
         // the page. It then copies the Message pointer out of src. Only the pointer is copied,
         // never the Message itself.
-        FIX8.Message** slot = (FIX8.Message**)@new(8ul, (void*)GetQueueSlot(queue, dst, index));
+        FIX8.Message** slot = (FIX8.Message**)@new(8ul, GetQueueSlot(queue, dst, index));
         // Placement into a null slot is skipped, so nothing is written.
         if (slot != null) {
             *slot = *(FIX8.Message**)src;
@@ -268,7 +268,7 @@ internal unsafe partial class Module1 {
     internal static bool TryPushMessage(tbb.wh* queue, FIX8.Message** source) {
         // Here the item is the Message pointer stored at source, which AllocateSlot copies into
         // the queue page.
-        return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, (void*)source);
+        return PushIfNotFull((tbb.@internal.concurrent_queue_base_v3*)queue, source);
     }
 
     internal static void ClearMutexHolder(FIX8.wj* holder) {
@@ -329,9 +329,9 @@ internal unsafe partial class Module1 {
         // freed; the same pointer is returned either way.
         DetachThreadIfJoinable(thread);
         if ((flags & 1u) != 0u) {
-            delete((void*)thread);
+            delete(thread);
         }
-        return (void*)thread;
+        return thread;
     }
 
     internal static void ClearContainer(std.xd* container) {
@@ -368,7 +368,7 @@ internal unsafe partial class Module1 {
 
     internal static void DeallocateMemory(tbb.yq* allocator, sbyte* pointer, ulong count) {
         // count is not read; the whole block is released from its pointer alone.
-        FreeCacheAligned((void*)pointer);
+        FreeCacheAligned(pointer);
     }
 
     internal static void ReserveCapacity(std.vector* vector, ulong count) {
@@ -493,9 +493,9 @@ internal unsafe partial class Module1 {
         // With bit 0 of flags set, the string object is freed after its contents are destroyed.
         // With flags at 0, only the contents are released and the caller keeps the storage.
         if ((flags & 1u) != 0u) {
-            delete((void*)text);
+            delete(text);
         }
-        return (void*)text;
+        return text;
     }
 
     internal static std.ezi* AssignIteratorBase(std.ezi* target, std.ezi* source) {
@@ -567,7 +567,7 @@ internal unsafe partial class Module1 {
 
     internal static void FreeNodes(std.yi* allocator, XmlElement** pointer, ulong count) {
         // count is ignored and the whole block is deleted at once.
-        delete((void*)pointer);
+        delete(pointer);
     }
 
     internal static FIX8.MessageBase** AllocateMessages(std.za* allocator, ulong count) {
@@ -626,7 +626,7 @@ internal unsafe partial class Module1 {
 
     internal static void DeallocateNode(std.adp* allocator, std._Tree_node* pointer, ulong count) {
         // As in FreeNodes, count is not read.
-        delete((void*)pointer);
+        delete(pointer);
     }
 
     internal static std._Tree_node* FindLeftmostNode(std._Tree_node* node) {

@@ -336,7 +336,7 @@ internal partial class Module1
         // Writes _Ch into exactly _Count bytes starting at _First and returns _First, as memset
         // returns its destination. A _Count of 0 writes nothing; the caller must own all _Count
         // bytes.
-        return (sbyte*)memset((void*)_First, _Ch, _Count);
+        return (sbyte*)memset(_First, _Ch, _Count);
     }
 
     internal static unsafe tbb.@internal.no_copy* ReturnNoCopy(tbb.@internal.no_copy* value)

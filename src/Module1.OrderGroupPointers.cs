@@ -1,5 +1,3 @@
-using FIX8.FIX44;
-
 internal partial class Module1
 {
     /// <summary>

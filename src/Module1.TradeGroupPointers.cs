@@ -1,9 +1,3 @@
-#region Using Directives
-using FIX8;
-using FIX8.FIX44;
-#endregion
-using System.Runtime.CompilerServices;
-
 internal partial class Module1 {
    /// <summary>
    /// Returns its argument unchanged. The memory it points to is never read or written, so a null,

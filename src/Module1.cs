@@ -104,7 +104,7 @@ internal partial class Module1
 		{
 			return 0ul;
 		}
-		return (ulong)strlen(_First);
+		return strlen(_First);
 	}
 
 	internal static unsafe sbyte* CopyBytes(sbyte* _First1, sbyte* _First2, ulong _Count)

@@ -21,7 +21,7 @@ internal partial class Module1
 
     internal static unsafe void AcquireSpinMutex(tbb.spin_mutex* mutex)
     {
-        while (Interlocked.CompareExchange(ref mutex->_Flag, (byte)1, (byte)0) != 0)
+        while (Interlocked.CompareExchange(ref mutex->_Flag, 1, 0) != 0)
         {
             Thread.Yield();
         }
@@ -31,7 +31,7 @@ internal partial class Module1
     {
         if (holder->_Mutex != null)
         {
-            Volatile.Write(ref holder->_Mutex->_Flag, (byte)0);
+            Volatile.Write(ref holder->_Mutex->_Flag, 0);
         }
         holder->_Mutex = null;
     }
