@@ -1,4 +1,4 @@
-// Calls a few of Module1's jobs on data made here and prints what comes back.
+// Calls a few of Module1's functions on data made here and prints what comes back.
 using System;
 using System.Runtime.InteropServices;
 

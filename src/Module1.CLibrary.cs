@@ -82,12 +82,12 @@ internal partial class Module1
         delete(_Ptr);
     }
 
-    internal static unsafe ushort* CastVmToUshort(std.ByteValue* _Val)
+    internal static unsafe ushort* CastByteValueToUshort(std.ByteValue* _Val)
     {
         return (ushort*)_Val;
     }
 
-    internal static unsafe ushort* CastVpToUshort(std.ValueHolder* _Val)
+    internal static unsafe ushort* CastValueHolderToUshort(std.ValueHolder* _Val)
     {
         return (ushort*)_Val;
     }

@@ -1236,7 +1236,7 @@ internal partial class Module1
 
 	internal static unsafe ushort* GetCharTraitValue(std.CharTraitsStore* self, std.ByteValue* _Val)
 	{
-		return CastVmToUshort(_Val);
+		return CastByteValueToUshort(_Val);
 	}
 
 	internal static unsafe std.StreamBufferList* ResetDequeBase(std.DequeBase* self, std.StreamBufferList* result)
@@ -1261,7 +1261,7 @@ internal partial class Module1
 
 	internal static unsafe ushort* GetMapValueChar(std.VectorOperandRef* self, std.ValueHolder* _Val)
 	{
-		return CastVpToUshort(_Val);
+		return CastValueHolderToUshort(_Val);
 	}
 
 	/// <summary>
