@@ -783,7 +783,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyStringBuilder(std.StringBuilder* self)
 	{
-		DestroyXgBase((std.CopyableBase*)self);
+		DestroyCopyableBase((std.CopyableBase*)self);
 	}
 
 	internal static unsafe void DestroyProtocolFault(FIX8.ProtocolFault* self)
@@ -827,7 +827,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void DestroyXgBase(std.CopyableBase* self)
+	internal static unsafe void DestroyCopyableBase(std.CopyableBase* self)
 	{
 		DestroyListIterator((std.ListIterator*)self);
 	}
