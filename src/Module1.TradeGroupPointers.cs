@@ -108,18 +108,14 @@ internal partial class Module1 {
    /// </summary>
    unsafe internal static FIX8.FieldTraits* InitFieldTraitsTable(FIX8.FieldTraits* traits, FIX8.FieldTrait* begin, ulong cnt,
       FIX8.FieldTrait_Hash_Array* ftha) {
-      // This null starting value is overwritten before any return, so a normal exit never returns
-      // it.
-      FIX8.FieldTraits* result = default(FIX8.FieldTraits*);
       // The cast reinterprets traits as a FIX8.kx* without touching the data, so InitFieldTraits gets exactly
       // the caller's address. begin, cnt and ftha are passed on unchanged. Nothing here checks
       // them, so a null pointer or a cnt of zero reaches InitFieldTraits just as it was given.
-      InitFieldTraits(((FIX8.kx*) traits), begin, cnt, ftha);
-      // InitFieldTraits gets the pointer by value and cannot change this local, so a normal return always
-      // gives back the address the caller passed in. If InitFieldTraits throws, the exception goes to the
-      // caller and nothing is returned.
-      result = traits;
-      return result;
+      InitFieldTraits((FIX8.kx*)traits, begin, cnt, ftha);
+      // InitFieldTraits gets the pointer by value, so a normal return always gives back the address
+      // the caller passed in. If InitFieldTraits throws, the exception goes to the caller and nothing
+      // is returned.
+      return traits;
    }
 
    unsafe internal static FIX8.FIX44.Advertisement.NoSecurityAltID** ReturnAdvertisementNoSecurityAltIdPtr(
