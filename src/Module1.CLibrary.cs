@@ -44,6 +44,9 @@ internal partial class Module1
     [DllImport("libc")]
     private static extern unsafe tm* gmtime_r(long* time, tm* result);
 
+    [DllImport("libc")]
+    internal static extern unsafe int clock_gettime(int clock, FIX8.timespec* ts);
+
     /// <summary>
     /// 22 (EINVAL) for a null pointer or a time before 1970 or after the last second of year 3000.
     /// </summary>

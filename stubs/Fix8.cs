@@ -154,9 +154,6 @@ internal partial class Module1
         Append((void***)&group->_Messages, &group->_Count, what);
     }
 
-    [DllImport("libc")]
-    internal static extern unsafe int clock_gettime(int clock, FIX8.timespec* ts);
-
     // The element's attribute named by tag, or null when it has none.
     private static unsafe string GetAttribute(XmlElement* from, std.basic_string* tag)
     {
