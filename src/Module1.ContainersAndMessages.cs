@@ -254,9 +254,9 @@ internal unsafe partial class Module1 {
     }
 
     internal static void AllocateSlot(tbb.wh* queue, tbb.@internal.concurrent_queue_base_v3.page* dst, ulong index, void* src) {
-        // Constructs an 8-byte pointer slot in place, at the address GetQueueSlot picks for this index in
-        // the page. It then copies the Message pointer out of src. Only the pointer is copied,
-        // never the Message itself.
+        // Constructs an 8-byte pointer slot in place, at the address GetQueueSlot picks for this
+        // index in the page. It then copies the Message pointer out of src. Only the pointer is
+        // copied, never the Message itself.
         FIX8.Message** slot = (FIX8.Message**)@new(8ul, GetQueueSlot(queue, dst, index));
         // Placement into a null slot is skipped, so nothing is written.
         if (slot != null) {
@@ -372,9 +372,9 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReserveCapacity(std.vector* vector, ulong count) {
-        // The reserve only happens when VectorUnusedCapacity(vector) is below count. The new size asked of
-        // CalculateGrowth is the current VectorSize(vector) plus count. ThrowVectorTooLong runs first, whenever fewer
-        // than count elements fit within VectorMaxSize(vector).
+        // The reserve only happens when VectorUnusedCapacity(vector) is below count. The new size
+        // asked of CalculateGrowth is the current VectorSize(vector) plus count. ThrowVectorTooLong
+        // runs first, whenever fewer than count elements fit within VectorMaxSize(vector).
         if (VectorUnusedCapacity(vector) < count) {
             if (VectorMaxSize(vector) - VectorSize(vector) < count) {
                 ThrowVectorTooLong(vector);
@@ -405,8 +405,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static void HoldMutex(FIX8.wj* holder, tbb.spin_mutex* mutex) {
-        // AcquireSpinMutex is called on the mutex before it is recorded in the holder. ClearMutexHolder later
-        // works from that recorded pointer.
+        // AcquireSpinMutex is called on the mutex before it is recorded in the holder.
+        // ClearMutexHolder later works from that recorded pointer.
         AcquireSpinMutex(mutex);
         *(tbb.spin_mutex**)holder = mutex;
     }
@@ -518,9 +518,10 @@ internal unsafe partial class Module1 {
     }
 
     internal static ulong CalculateGrowth(std.vector* vector, ulong count) {
-        // Growth is half again the current capacity: capacity 10 gives 15. If VectorMaxSize(vector) minus
-        // half the capacity is below the capacity, that step is dropped and grown starts at 0. In
-        // every case the result is raised to at least count: capacity 10 with count 40 gives 40.
+        // Growth is half again the current capacity: capacity 10 gives 15. If VectorMaxSize(vector)
+        // minus half the capacity is below the capacity, that step is dropped and grown starts at
+        // 0. In every case the result is raised to at least count: capacity 10 with count 40 gives
+        // 40.
         ulong capacity = VectorCapacity(vector);
         ulong grown;
         if (VectorMaxSize(vector) - capacity / 2ul < capacity) {
@@ -683,8 +684,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static FIX8.wf* SetReader(FIX8.wf* holder, FIX8.FIXReader* reader) {
-        // HoldReader stores the reader into the holder. GetReaderPointer reads it back from the holder's
-        // first field.
+        // HoldReader stores the reader into the holder. GetReaderPointer reads it back from the
+        // holder's first field.
         HoldReader(holder, reader);
         return holder;
     }
@@ -835,7 +836,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static void InsertMessageRangeAt(std.za* allocator, FIX8.MessageBase** pointer, FIX8.MessageBase** value) {
-        // ForwardMessageRange(value) is applied to the value before ConstructMessageRangePointer places it.
+        // ForwardMessageRange(value) is applied to the value before ConstructMessageRangePointer
+        // places it.
         ConstructMessageRangePointer((std.yx*)allocator, pointer, ForwardMessageRange(value));
     }
 

@@ -425,7 +425,8 @@ internal partial class Module1
 
     internal static unsafe FIX8.GroupBase* ReportGroupBase(FIX8.GroupBase* group, FIX8.MessageBase* what)
     {
-        // Returns group rather than anything from AddGroupMessage, so calls can be chained on the group.
+        // Returns group rather than anything from AddGroupMessage, so calls can be chained on the
+        // group.
         AddGroupMessage(group, what);
         return group;
     }

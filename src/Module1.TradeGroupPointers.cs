@@ -101,16 +101,17 @@ internal partial class Module1 {
    }
 
    /// <summary>
-   /// Runs InitFieldTraits on the storage at traits and hands that same pointer back, so the call can sit
-   /// inside an expression that needs the table's address. This method itself allocates and frees
-   /// nothing. The caller owns all four blocks of memory and must keep them alive for as long as
-   /// the table is used.
+   /// Runs InitFieldTraits on the storage at traits and hands that same pointer back, so the call
+   /// can sit inside an expression that needs the table's address. This method itself allocates and
+   /// frees nothing. The caller owns all four blocks of memory and must keep them alive for as long
+   /// as the table is used.
    /// </summary>
    unsafe internal static FIX8.FieldTraits* InitFieldTraitsTable(FIX8.FieldTraits* traits, FIX8.FieldTrait* begin, ulong cnt,
       FIX8.FieldTrait_Hash_Array* ftha) {
-      // The cast reinterprets traits as a FIX8.kx* without touching the data, so InitFieldTraits gets exactly
-      // the caller's address. begin, cnt and ftha are passed on unchanged. Nothing here checks
-      // them, so a null pointer or a cnt of zero reaches InitFieldTraits just as it was given.
+      // The cast reinterprets traits as a FIX8.kx* without touching the data, so InitFieldTraits
+      // gets exactly the caller's address. begin, cnt and ftha are passed on unchanged. Nothing
+      // here checks them, so a null pointer or a cnt of zero reaches InitFieldTraits just as it was
+      // given.
       InitFieldTraits((FIX8.kx*)traits, begin, cnt, ftha);
       // InitFieldTraits gets the pointer by value, so a normal return always gives back the address
       // the caller passed in. If InitFieldTraits throws, the exception goes to the caller and nothing

@@ -327,8 +327,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Each string teardown casts to its base and delegates. The chain ends in OrphanIterator on the iterator
-	/// base.
+	/// Each string teardown casts to its base and delegates. The chain ends in OrphanIterator on
+	/// the iterator base.
 	/// </summary>
 	internal static unsafe void DestroyStringBase(std.StringBase* self)
 	{
