@@ -434,7 +434,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.px* InsertRange(std.px* iterator, std._Tree_node* node, std.aac* list) {
-        ConstructVectorIterator((std.qb*)iterator, node, list);
+        ConstructTreeIterator((std.qb*)iterator, node, list);
         return iterator;
     }
 

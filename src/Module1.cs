@@ -809,7 +809,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe std.KeyBase* AssignVectorBase(std.KeyBase* self, std.KeyBase* other)
 	{
-		ConstructVectorIterator((std.VectorStorage*)self, (std.VectorStorage*)other);
+		ConstructTreeIterator((std.VectorStorage*)self, (std.VectorStorage*)other);
 		return self;
 	}
 

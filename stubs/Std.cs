@@ -106,7 +106,7 @@ internal partial class Module1
         self->_Ptr = other->_Ptr;
     }
 
-    internal static unsafe void ConstructVectorIterator(std.VectorStorage* self, std.VectorStorage* other)
+    internal static unsafe void ConstructTreeIterator(std.VectorStorage* self, std.VectorStorage* other)
     {
         ConstructIterator(&self->_Base, &other->_Base);
         self->_Ptr = other->_Ptr;
@@ -178,7 +178,7 @@ internal partial class Module1
         self->_Ptr = _Parg;
     }
 
-    internal static unsafe void ConstructVectorIterator(std.qb* self, std._Tree_node* _Pnode, std.aac* _Plist)
+    internal static unsafe void ConstructTreeIterator(std.qb* self, std._Tree_node* _Pnode, std.aac* _Plist)
     {
         Attach(&self->_Base, (std._Container_base12*)_Plist);
         self->_Ptr = _Pnode;
